@@ -1,0 +1,66 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
+{
+    /// <summary>
+    /// 标签（必须输入项目的标签以红色显示）
+    /// </summary>
+    public class C_Label : Label
+    {
+        private bool _isMustInput;
+
+        /// <summary>
+        /// 是否为必须输入项目的标签
+        /// </summary>
+        public bool IsMustInput
+        {
+            get { return this._isMustInput; }
+            set
+            {
+                this._isMustInput = value;
+                if (value)
+                {
+                    this.ForeColor = Color.Red;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// 按钮
+    /// </summary>
+    public class C_Button : Button
+    {
+    }
+
+    /// <summary>
+    /// 复选框
+    /// </summary>
+    public class C_CheckBox : CheckBox
+    {
+    }
+
+    /// <summary>
+    /// 工具栏
+    /// </summary>
+    public class C_ToolStrip : ToolStrip
+    {
+    }
+
+    /// <summary>
+    /// 分组框
+    /// </summary>
+    public class C_GroupBox : GroupBox
+    {
+        /// <summary>
+        /// 是否为必须输入项目
+        /// </summary>
+        public bool IsMustInput { get; set; }
+
+        /// <summary>
+        /// 展开时的原始高度（-1：未设定）
+        /// </summary>
+        public int OriginalHeight { get; set; }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
+{
+    /// <summary>
+    /// 在界面线程上执行的方法（读取控件的值，并返回结果）
+    /// </summary>
+    public delegate object BaseAsyncMethod();
+
+    /// <summary>
+    /// 对话框窗体的基类
+    /// </summary>
+    public class FormBase : Form
+    {
+        #region 属性
+        /// <summary>
+        /// 是否保存窗体大小
+        /// </summary>
+        public bool IsSaveFormSize { get; set; }
+
+        /// <summary>
+        /// 状态栏是否显示调整大小手柄
+        /// </summary>
+        public bool StatusSizingGrip { get; set; }
+
+        /// <summary>
+        /// 状态栏背景色
+        /// </summary>
+        public Color StatusBackColor { get; set; }
+        #endregion
+
+        #region 方法
+        /// <summary>
+        /// 执行服务调用，期间显示等待光标。
+        /// </summary>
+        /// <param name="method">调用的方法</param>
+        /// <returns>方法的返回值</returns>
+        public object DoAsync(BaseAsyncMethod method)
+        {
+            Cursor cursor = this.Cursor;
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                return method();
+            }
+            finally
+            {
+                this.Cursor = cursor;
+            }
+        }
+        #endregion
+    }
+}

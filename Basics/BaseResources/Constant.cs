@@ -1,0 +1,20 @@
+namespace Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant
+{
+    /// <summary>
+    /// 画面的编辑模式（同义的名称取相同的值）
+    /// </summary>
+    public enum FormMode
+    {
+        New = 1,
+        Add = 1,
+        Create = 1,
+        CreateMode = 1,
+        si_New = 1,
+        Modify = 2,
+        Updata = 2,
+        Edit = 2,
+        UpdateMode = 2,
+        si_Edit = 2,
+        Copy = 3
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
+using Brisalin.LANLEVO.PRD.Client.CommonModule;
+
+namespace Brisalin.LANLEVO.PRD.Client.SystemModule
+{
+    /// <summary>
+    /// 主画面：每个画面一个菜单项
+    /// </summary>
+    public class MainForm : Form
+    {
+        private readonly MenuStrip _menu = new MenuStrip();
+        private readonly ToolStripMenuItem _screenMenu = new ToolStripMenuItem("基础数据");
+        private readonly Dictionary<string, Action> _screens = new Dictionary<string, Action>();
+        private readonly string _startScreen;
+
+        /// <param name="startScreen">启动时打开的画面名（null：不打开）</param>
+        public MainForm(string startScreen)
+        {
+            this._startScreen = startScreen;
+            this.Text = "基础数据管理 - " + LogInUserInfo.CurrentUser.CurrentUserEntity.UserName;
+            this.Width = 1024;
+            this.Height = 700;
+            this.IsMdiContainer = false;
+            this._menu.Items.Add(this._screenMenu);
+            this.MainMenuStrip = this._menu;
+            this.Controls.Add(this._menu);
+
+            this.AddScreen("F_MST_0101", FormTitles.F_MST_0101, () => F_MST_0101.Instance.Show());
+        }
+
+        /// <summary>
+        /// 画面的打开方法（按画面名）
+        /// </summary>
+        public IDictionary<string, Action> Screens
+        {
+            get { return this._screens; }
+        }
+
+        /// <summary>
+        /// 追加画面的菜单项
+        /// </summary>
+        private void AddScreen(string name, string title, Action open)
+        {
+            this._screens.Add(name, open);
+            ToolStripMenuItem item = new ToolStripMenuItem(name + " " + title);
+            item.Name = name;
+            item.Click += (sender, e) => this.OpenScreen(name);
+            this._screenMenu.DropDownItems.Add(item);
+        }
+
+        /// <summary>
+        /// 打开画面
+        /// </summary>
+        public void OpenScreen(string name)
+        {
+            try
+            {
+                this._screens[name]();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), "OpenScreen", this.Text, ex);
+            }
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (!string.IsNullOrEmpty(this._startScreen))
+            {
+                this.OpenScreen(this._startScreen);
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client.CommonModule;
+using Brisalin.LANLEVO.PRD.Stubs;
+using Brisalin.LANLEVO.PRD.WCF.Proxys;
+
+namespace Brisalin.LANLEVO.PRD.Client.SystemModule
+{
+    /// <summary>
+    /// 程序的入口
+    /// </summary>
+    public static class Program
+    {
+        /// <summary>
+        /// 初始数据中的系统管理员
+        /// </summary>
+        public const string AdministratorCode = "admin";
+
+        /// <summary>
+        /// 连接服务器，以系统管理员登录，显示主画面（参数为画面名时打开该画面）
+        /// </summary>
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Connect();
+            SignIn(AdministratorCode);
+            Application.Run(new MainForm(args.Length > 0 ? args[0] : null));
+        }
+
+        /// <summary>
+        /// 把各服务的代理连接到服务器（代替系统服务器的进程内替身）
+        /// </summary>
+        public static void Connect()
+        {
+            ServerData data = new ServerData();
+            SystemModuleProxy.Service = new SystemModuleServer(data);
+            CommonModuleProxy.Service = new CommonModuleServer(data);
+            PCModuleProxy.Service = new PCModuleServer(data);
+        }
+
+        /// <summary>
+        /// 以指定的用户登录：从服务器取得用户与其功能权限
+        /// </summary>
+        /// <param name="userCode">用户编码</param>
+        public static void SignIn(string userCode)
+        {
+            DataSet ds = SystemModuleProxy.Service.GetLogInUserData(userCode);
+            DataRow user = ds.Tables["User"].Rows[0];
+            var entity = LogInUserInfo.CurrentUser.CurrentUserEntity;
+            entity.UserID = Convert.ToInt32(user["UserID"]);
+            entity.AccountID = Convert.ToInt32(user["AccountID"]);
+            entity.UserCode = Convert.ToString(user["UserCode"]);
+            entity.UserName = Convert.ToString(user["UserName"]);
+            entity.FunctionData = ds.Tables["Function"];
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Brisalin.LANLEVO.PRD.WCF.Proxys
+{
+    /// <summary>
+    /// 生产管理服务的契约
+    /// </summary>
+    public interface IPCModuleService
+    {
+    }
+
+    /// <summary>
+    /// 生产管理服务的代理
+    /// </summary>
+    public static class PCModuleProxy
+    {
+        /// <summary>
+        /// 连接的服务
+        /// </summary>
+        public static IPCModuleService Service { get; set; }
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client.SystemModule;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SystemModule.Tests
+{
+    /// <summary>
+    /// 像用户一样操作画面：答复提示框，按顺序处理弹出的模态对话框。
+    /// </summary>
+    public sealed class UiDriver : IDisposable
+    {
+        private readonly Timer _timer = new Timer { Interval = 30 };
+        private readonly Queue<Action<Form>> _dialogSteps = new Queue<Action<Form>>();
+        private readonly HashSet<Form> _seen = new HashSet<Form>();
+
+        /// <summary>显示过的提示信息</summary>
+        public List<string> Messages { get; } = new List<string>();
+
+        /// <summary>提示框的答复（按顺序；用完后为OK/Yes）</summary>
+        public Queue<DialogResult> Answers { get; } = new Queue<DialogResult>();
+
+        /// <summary>
+        /// 连接新的服务器并以系统管理员登录
+        /// </summary>
+        public UiDriver()
+        {
+            Program.Connect();
+            Program.SignIn(Program.AdministratorCode);
+            this._timer.Tick += this.OnTick;
+            this._timer.Start();
+        }
+
+        /// <summary>
+        /// 下一个弹出的模态对话框的操作
+        /// </summary>
+        public UiDriver OnDialog(Action<Form> step)
+        {
+            this._dialogSteps.Enqueue(step);
+            return this;
+        }
+
+        private void OnTick(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Visible || this._seen.Contains(form))
+                {
+                    continue;
+                }
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    this._seen.Add(form);
+                    this.Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                    form.DialogResult = this.Answers.Count > 0 ? this.Answers.Dequeue() : DialogResult.OK;
+                }
+                else if (form.Modal && this._dialogSteps.Count > 0)
+                {
+                    this._seen.Add(form);
+                    Action<Form> step = this._dialogSteps.Dequeue();
+                    form.BeginInvoke(new Action(() => step(form)));
+                }
+            }
+        }
+
+        /// <summary>
+        /// 处理积压的界面消息
+        /// </summary>
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        public void Dispose()
+        {
+            this._timer.Stop();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// 取得画面上的控件或字段（按名称）
+        /// </summary>
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>
+        /// 按下画面上的按钮
+        /// </summary>
+        public static void Click(object form, string name)
+        {
+            object control = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            if (control is ToolStripItem item)
+            {
+                item.PerformClick();
+            }
+            else
+            {
+                ((Button)control).PerformClick();
+            }
+            Pump();
+        }
+
+        /// <summary>
+        /// 输入文本
+        /// </summary>
+        public static void Type(object form, string name, string text)
+        {
+            Get<Control>(form, name).Text = text;
+        }
+    }
+}
