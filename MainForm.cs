@@ -29,6 +29,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.Controls.Add(this._menu);
 
             this.AddScreen("F_MST_0101", FormTitles.F_MST_0101, () => F_MST_0101.Instance.Show());
+            this.AddScreen("F_MST_0302", FormTitles.F_MST_0302, () => F_MST_0302.Instance.Show());
+            this.AddScreen("F_MST_0402", FormTitles.F_MST_0402, () => F_MST_0402.Instance.Show());
+            this.AddScreen("F_MST_0403", FormTitles.F_MST_0403, () => F_MST_0403.Instance.Show());
+            this.AddScreen("F_MST_0407", FormTitles.F_MST_0407, () => F_MST_0407.Instance.Show());
+            this.AddScreen("F_MST_0408", FormTitles.F_MST_0408, () => F_MST_0408.Instance.Show());
+            this.AddScreen("F_MST_0409", FormTitles.F_MST_0409, () => F_MST_0409.Instance.Show());
+            this.AddScreen("F_MST_0410", FormTitles.F_MST_0410, () => F_MST_0410.Instance.Show());
+            this.AddScreen("F_MST_0411", FormTitles.F_MST_0411, () => F_MST_0411.Instance.Show());
         }
 
         /// <summary>

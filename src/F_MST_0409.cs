@@ -60,7 +60,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
             // The title, save and close captions come from shared resource tables and override the
             // designer texts set in InitializeComponent.
-            this.Text = BaseResources.FormTitles.F_MST_0409;//设定画面显示标题文字
+            this.Text = FormTitles.F_MST_0409;//设定画面显示标题文字
             btnSave.Text = ButtonText.BTN_SAVE;
             btnCancel.Text = ButtonText.BTN_CLOSE;
         }

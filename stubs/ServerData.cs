@@ -14,7 +14,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     public class ServerData
     {
         /// <summary>
-        /// 各表的列（“列名:int”为Int32，其余为字符串）
+        /// 各表的列（“列名:int”为Int32，“列名:dec”为Decimal，其余为字符串）
         /// </summary>
         private static readonly string[] Schema =
         {
@@ -22,6 +22,17 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             "SUser:UserID:int,UserCode,UserName,Password,OrganizationID:int,AccountID:int,ValueFlag:int,IsLocked:int",
             "Function:FunctionID:int,FormName,ControlName,FunctionName",
             "UserFunction:UserID:int,FunctionID:int",
+            "Kiln:KilnID:int,KilnCode,KilnName,ValueFlag:int",
+            "KilnCar:KilnCarID:int,KilnCarCode,KilnID:int,KilnCarName,MaxGoodsNum:int,KilnCarNum:dec,Remarks,ValueFlag:int",
+            "DictionaryClass:DataDictionaryClass,DataDictionaryClassName,DisplayNo:int",
+            "DictionaryType:DataDictionaryType,DataDictionaryClass,DataDictionaryTypeName,DisplayNo:int",
+            "Dictionary:DictionaryID:int,DictionaryType,DictionaryValue,DisplayNo:int,Remarks,ValueFlag:int",
+            "Jobs:JobsID:int,JobsCode,JobsName,Remarks,ValueFlag:int",
+            "Defect:DefectID:int,DefectCode,DefectName,DefectTypeID:int,DisplayNo:int,Remarks,ValueFlag:int",
+            "DefectType:DefectTypeID:int,DefectTypeName,DisplayNo:int,Remarks,ValueFlag:int",
+            "GoodsLevel:GoodsLevelID:int,GoodsLevelName,GoodsLevelTypeName,GoodsLevelTypeID:int,IsSemiFinishedEx:int,SFEDisplayNo:int,IsFinishedEx:int,FEDisplayNo:int,IsFinished:int,IsScrapped:int,CanDisable:int,ValueFlag:int,Remarks",
+            "DefectPosition:DefectPositionID:int,DefectPositionCode,DefectPositionName,DisplayNo:int,Remarks,ValueFlag:int",
+            "GMouldType:GMouldTypeID:int,GMouldTypeCode,GMouldTypeName,CanManyTimes:int,Remarks,ValueFlag:int",
         };
 
         /// <summary>
@@ -42,7 +53,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 foreach (string column in parts[1].Split(','))
                 {
                     string[] c = column.Split(':');
-                    table.Columns.Add(c[0], c.Length > 1 ? typeof(int) : typeof(string));
+                    table.Columns.Add(c[0], c.Length == 1 ? typeof(string) : c[1] == "int" ? typeof(int) : typeof(decimal));
                 }
             }
             using (var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("data.xml"))
@@ -83,6 +94,75 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             DataSet ds = new DataSet();
             ds.Tables.Add(table);
             return ds;
+        }
+
+        /// <summary>
+        /// 表的全部行，或只有正常的行（includeDisabled为0时）
+        /// </summary>
+        public DataSet Rows(string tableName, byte includeDisabled)
+        {
+            DataTable table = this[tableName];
+            return ToDataSet(table, table.AsEnumerable().Where(r => includeDisabled != 0 || r.Field<int>("ValueFlag") == 1));
+        }
+
+        /// <summary>
+        /// 保存客户端送来的行：追加的行（及没有ID的修改行）插入，新ID写回送来的行；修改的行按ID更新。
+        /// 唯一的列（在scopeColumn相同的行中，不区分大小写）重复时什么也不保存。
+        /// </summary>
+        /// <param name="tableName">表名</param>
+        /// <param name="idColumn">ID列</param>
+        /// <param name="changes">送来的行（不保留引用，不改变行的状态）</param>
+        /// <param name="scopeColumn">唯一性的范围列（null：全表）</param>
+        /// <param name="uniqueColumns">唯一的列</param>
+        /// <returns>null：保存成功；否则为重复的列名</returns>
+        public string Save(string tableName, string idColumn, DataTable changes, string scopeColumn, params string[] uniqueColumns)
+        {
+            DataTable table = this[tableName];
+            DataTable merged = table.Copy();
+            var inserts = new List<KeyValuePair<DataRow, DataRow>>();
+            foreach (DataRow sent in changes.Rows)
+            {
+                if (sent.RowState != DataRowState.Added && sent.RowState != DataRowState.Modified)
+                {
+                    continue;
+                }
+                DataRow target = sent[idColumn] == DBNull.Value ? null : merged.Select(idColumn + " = " + Convert.ToInt32(sent[idColumn])).FirstOrDefault();
+                if (target == null)
+                {
+                    target = merged.NewRow();
+                    merged.Rows.Add(target);
+                    inserts.Add(new KeyValuePair<DataRow, DataRow>(sent, target));
+                }
+                foreach (DataColumn column in merged.Columns)
+                {
+                    if (column.ColumnName != idColumn && changes.Columns.Contains(column.ColumnName))
+                    {
+                        object value = sent[column.ColumnName];
+                        target[column] = value is string ? ((string)value).Trim() : value;
+                    }
+                }
+            }
+            foreach (string unique in uniqueColumns)
+            {
+                var rows = merged.AsEnumerable().Where(r => Convert.ToString(r[unique]).Length > 0);
+                if (rows.GroupBy(r => (scopeColumn == null ? "" : Convert.ToString(r[scopeColumn])) + "\n" + Convert.ToString(r[unique]).ToUpperInvariant()).Any(g => g.Count() > 1))
+                {
+                    return unique;
+                }
+            }
+            int newID = this.NewID(tableName, idColumn);
+            foreach (var insert in inserts)
+            {
+                insert.Value[idColumn] = newID;
+                insert.Key[idColumn] = newID++;
+            }
+            table.Clear();
+            foreach (DataRow row in merged.Rows)
+            {
+                table.ImportRow(row);
+            }
+            table.AcceptChanges();
+            return null;
         }
 
         /// <summary>

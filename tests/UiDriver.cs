@@ -114,6 +114,42 @@ namespace SystemModule.Tests
         }
 
         /// <summary>
+        /// 在表格的单元格中输入（row为-1时输入到新行）
+        /// </summary>
+        public static void EditCell(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row < 0 ? grid.NewRowIndex : row].Cells[column];
+            Pump();
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
+            Pump();
+        }
+
+        /// <summary>
+        /// 勾选或取消表格中的复选框
+        /// </summary>
+        public static void CheckCell(DataGridView grid, int row, string column, bool value)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.CurrentCell.Value = value ? 1 : 0;
+            grid.EndEdit();
+            Pump();
+        }
+
+        /// <summary>
+        /// 移到另一行（触发行的验证）
+        /// </summary>
+        public static void MoveTo(DataGridView grid, int row)
+        {
+            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible);
+            grid.CurrentCell = grid.Rows[row].Cells[column.Index];
+            Pump();
+        }
+
+        /// <summary>
         /// 输入文本
         /// </summary>
         public static void Type(object form, string name, string text)

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -50,6 +51,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public static readonly Color InputColumnColor = Color.FromArgb(255, 255, 192);
 
         private bool _isSetInputColumnsColor;
+        private DataRowView _addedRow;
+        private bool _addedRowEdited;
+        private bool _fillingDefaults;
+        private bool _validatingRow;
 
         #region 设计器设定的属性
         public bool AllowUserToModifyRows { get; set; }
@@ -100,21 +105,221 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 复选框列按TrueValue显示勾选状态
+        /// 数值输入列只接受符合位数限制的输入
         /// </summary>
-        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
-            base.OnCellFormatting(e);
-            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            e.Control.KeyPress -= this.DigitalColumn_KeyPress;
+            if (this.CurrentCell != null && this.CurrentCell.OwningColumn is C_DGV_Column_Digital)
+            {
+                e.Control.KeyPress += this.DigitalColumn_KeyPress;
+            }
+            base.OnEditingControlShowing(e);
+        }
+
+        private void DigitalColumn_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            C_DGV_Column_Digital column = this.CurrentCell == null ? null : this.CurrentCell.OwningColumn as C_DGV_Column_Digital;
+            TextBox box = sender as TextBox;
+            if (column == null || box == null || char.IsControl(e.KeyChar))
             {
                 return;
             }
-            DataGridViewCheckBoxColumn column = this.Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
-            if (column != null && column.TrueValue != null && e.Value != null && !(e.Value is bool))
+            string text = box.Text.Remove(box.SelectionStart, box.SelectionLength).Insert(box.SelectionStart, e.KeyChar.ToString());
+            if (!C_TXT_Digital.IsAllowedText(text, column.Number, column.AllowNegative))
             {
-                e.Value = Convert.ToString(e.Value) == Convert.ToString(column.TrueValue);
-                e.FormattingApplied = true;
+                e.Handled = true;
             }
         }
+
+        #region 新行与行的验证
+        /// <summary>
+        /// 绑定的DataView（数据源不是DataTable或DataView时为null）
+        /// </summary>
+        private DataView BoundView
+        {
+            get { return (this.DataSource as DataView) ?? (this.DataSource as DataTable)?.DefaultView; }
+        }
+
+        /// <summary>
+        /// 离开行时进行行的验证（RowValidating、RowValidated）；
+        /// 用户进入新行时，在数据源中追加一行（CurrencyManager.AddNew）并移到该行，再请求默认值
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (this.CurrentCell != null && this.CurrentCell.RowIndex != rowIndex)
+            {
+                this.ValidateRow(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex);
+            }
+            DataView view = this.BoundView;
+            if (view == null || !this.AllowUserToAddRows || rowIndex < 0 || rowIndex != this.NewRowIndex)
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            this.EndAddedRow();
+            CurrencyManager manager = (CurrencyManager)this.BindingContext[this.DataSource, this.DataMember];
+            manager.AddNew();
+            this._addedRow = manager.Current as DataRowView;
+            this._addedRowEdited = false;
+            if (rowIndex >= this.NewRowIndex || this.Rows[rowIndex].DataBoundItem != this._addedRow)
+            {
+                return false;
+            }
+            if (this.CurrentCellAddress.Y != rowIndex)
+            {
+                base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            this._fillingDefaults = true;
+            try
+            {
+                this.OnDefaultValuesNeeded(new DataGridViewRowEventArgs(this.Rows[rowIndex]));
+            }
+            finally
+            {
+                this._fillingDefaults = false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 绑定数据时新行由SetCurrentCellAddressCore追加（不进行Mono的追加处理）
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (this.BoundView == null)
+            {
+                base.OnUserAddedRow(e);
+            }
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (!this._fillingDefaults && this._addedRow != null)
+            {
+                this._addedRowEdited = true;
+            }
+            base.OnCellValueChanged(e);
+        }
+
+        /// <summary>
+        /// 离开表格时进行当前行的验证
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            this.EndEdit();
+            if (this.CurrentCell != null)
+            {
+                this.ValidateRow(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex);
+            }
+            base.OnLeave(e);
+        }
+
+        /// <summary>
+        /// 行的验证（验证中再次发生的验证不进行）
+        /// </summary>
+        private void ValidateRow(int columnIndex, int rowIndex)
+        {
+            if (this._validatingRow)
+            {
+                return;
+            }
+            this._validatingRow = true;
+            try
+            {
+                this.ValidateRowCore(columnIndex, rowIndex);
+            }
+            finally
+            {
+                this._validatingRow = false;
+            }
+        }
+
+        /// <summary>
+        /// 未输入的追加行取消；其他行发生RowValidating，追加的行确定后发生RowValidated
+        /// </summary>
+        private void ValidateRowCore(int columnIndex, int rowIndex)
+        {
+            if (this._addedRow != null && !this._addedRowEdited)
+            {
+                this._addedRow.CancelEdit();
+                this._addedRow = null;
+                return;
+            }
+            if (rowIndex < 0 || rowIndex >= this.Rows.Count || this.Rows[rowIndex].IsNewRow)
+            {
+                return;
+            }
+            DataGridViewCellCancelEventArgs args = new DataGridViewCellCancelEventArgs(Math.Max(columnIndex, 0), rowIndex);
+            this.OnRowValidating(args);
+            this.EndAddedRow();
+            if (!args.Cancel)
+            {
+                this.OnRowValidated(new DataGridViewCellEventArgs(Math.Max(columnIndex, 0), rowIndex));
+            }
+        }
+
+        /// <summary>
+        /// 把追加中的行确定到数据源
+        /// </summary>
+        private void EndAddedRow()
+        {
+            if (this._addedRow != null)
+            {
+                DataRowView row = this._addedRow;
+                this._addedRow = null;
+                if (this._addedRowEdited)
+                {
+                    row.EndEdit();
+                }
+                else
+                {
+                    row.CancelEdit();
+                }
+            }
+        }
+        #endregion
+
+        #region 复选框列
+        /// <summary>
+        /// 复选框列的值不是bool时（如TrueValue为"1"的整数列），按TrueValue描画勾选状态
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            DataGridViewCheckBoxCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
+            if (e.Handled || cell == null || cell.Value is bool || cell.Value is CheckState)
+            {
+                return;
+            }
+            e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+            Rectangle box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+            ControlPaint.DrawCheckBox(e.Graphics, box, ButtonState.Flat | (IsChecked(cell, cell.Value) ? ButtonState.Checked : ButtonState.Normal));
+            e.Handled = true;
+        }
+
+        /// <summary>
+        /// 单击值不是bool的复选框时，在TrueValue与FalseValue之间切换
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCheckBoxCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
+            if (cell != null && !cell.ReadOnly && !(cell.Value is bool) && !(cell.Value is CheckState))
+            {
+                bool isChecked = IsChecked(cell, cell.Value);
+                this.EndEdit();
+                cell.Value = isChecked ? (cell.FalseValue ?? 0) : (cell.TrueValue ?? 1);
+                this.InvalidateCell(e.ColumnIndex, e.RowIndex);
+            }
+            base.OnCellContentClick(e);
+        }
+
+        /// <summary>
+        /// 值是否表示勾选（与TrueValue按字符串比较；没有TrueValue时为1）
+        /// </summary>
+        private static bool IsChecked(DataGridViewCheckBoxCell cell, object value)
+        {
+            return Convert.ToString(value) == Convert.ToString(cell.TrueValue ?? 1);
+        }
+        #endregion
     }
 }

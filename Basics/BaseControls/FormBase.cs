@@ -29,6 +29,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// 状态栏背景色
         /// </summary>
         public Color StatusBackColor { get; set; }
+
+        /// <summary>
+        /// 画面当前显示的数据
+        /// </summary>
+        public System.Data.DataSet DataSource { get; set; }
         #endregion
 
         #region 方法

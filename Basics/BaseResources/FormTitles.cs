@@ -8,5 +8,13 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_MST_0101 = "组织机构管理";
         public const string F_MST_0102_ADD = "组织机构-新建";
         public const string F_MST_0102_EDIT = "组织机构-编辑";
+        public const string F_MST_0302 = "窑车管理";
+        public const string F_MST_0402 = "数据字典";
+        public const string F_MST_0403 = "工种管理";
+        public const string F_MST_0407 = "产品缺陷管理";
+        public const string F_MST_0408 = "产品分级";
+        public const string F_MST_0409 = "缺陷位置管理";
+        public const string F_MST_0410 = "成型线类型管理";
+        public const string F_MST_0411 = "缺陷类别管理";
     }
 }

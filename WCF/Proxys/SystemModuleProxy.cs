@@ -15,6 +15,51 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         int SaveOrganization(OrganizationEntity organization);
         #endregion
 
+        #region 窑车
+        DataSet GetKilnData(byte includeDisabled);
+        DataSet GetAllKilnCarInfo();
+        DataSet GetKilnCarData(byte includeDisabled, string kilnID);
+        int SaveKilnCarData(DataTable kilnCars);
+        #endregion
+
+        #region 数据字典
+        DataSet GetDataDictionaryTreeData();
+        DataSet GetAllDataDictionaryInfo();
+        DataSet GetDictionaryData(byte includeDisabled, string dictionaryType);
+        int SaveDictionaryData(DataTable dictionary);
+        #endregion
+
+        #region 工种
+        DataSet GetAllJobsInfo();
+        DataSet GetJobsData(byte includeDisabled);
+        int SavetJobsData(DataTable jobs);
+        #endregion
+
+        #region 产品缺陷、缺陷类别
+        DataSet GetAllDefectInfo();
+        DataSet GetDefectData(byte includeDisabled);
+        int SaveDefectData(DataTable defects);
+        DataSet GetAllDefectTypeInfo();
+        int SaveDefectTypeData(DataTable defectTypes);
+        #endregion
+
+        #region 产品分级
+        DataSet GetGoodsLevelData(byte distinguish);
+        int SaveGoodsLevelData(DataTable goodsLevels);
+        #endregion
+
+        #region 缺陷位置
+        DataSet GetAllDefectPositionInfo();
+        DataSet GetDefectPositionData(byte includeDisabled);
+        int SaveDefectPositionData(DataTable defectPositions);
+        #endregion
+
+        #region 成型线类型
+        DataSet GetAllGMouldTypeInfo();
+        DataSet GetGMouldTypeData(byte includeDisabled);
+        int SavetGMouldTypeData(DataTable gMouldTypes);
+        #endregion
+
         #region 登录
         DataSet GetLogInUserData(string userCode);
         #endregion
