@@ -22,8 +22,10 @@ namespace SystemModule.Tests
         /// <summary>显示过的提示信息</summary>
         public List<string> Messages { get; } = new List<string>();
 
-        /// <summary>提示框的答复（按顺序；用完后为OK/Yes）</summary>
+        /// <summary>提示框的答复（按顺序；用完后为OK，结束时为No）</summary>
         public Queue<DialogResult> Answers { get; } = new Queue<DialogResult>();
+
+        private DialogResult _defaultAnswer = DialogResult.OK;
 
         /// <summary>
         /// 连接新的服务器并以系统管理员登录
@@ -57,7 +59,7 @@ namespace SystemModule.Tests
                 {
                     this._seen.Add(form);
                     this.Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-                    form.DialogResult = this.Answers.Count > 0 ? this.Answers.Dequeue() : DialogResult.OK;
+                    form.DialogResult = this.Answers.Count > 0 ? this.Answers.Dequeue() : this._defaultAnswer;
                 }
                 else if (form.Modal && this._dialogSteps.Count > 0)
                 {
@@ -79,13 +81,18 @@ namespace SystemModule.Tests
             }
         }
 
+        /// <summary>
+        /// 关闭打开的画面（保存的提问答复No）
+        /// </summary>
         public void Dispose()
         {
-            this._timer.Stop();
+            this.Answers.Clear();
+            this._defaultAnswer = DialogResult.No;
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Close();
             }
+            this._timer.Stop();
         }
 
         /// <summary>

@@ -142,21 +142,47 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 离开行时进行行的验证（RowValidating、RowValidated）；
-        /// 用户进入新行时，在数据源中追加一行（CurrencyManager.AddNew）并移到该行，再请求默认值
+        /// 移到其他行时进行行的验证（RowValidating、RowValidated）；
+        /// 用户从其他行移到新行时，在数据源中追加一行（CurrencyManager.AddNew）并移到该行，再请求默认值
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            if (this.CurrentCell != null && this.CurrentCell.RowIndex != rowIndex)
-            {
-                this.ValidateRow(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex);
-            }
-            DataView view = this.BoundView;
-            if (view == null || !this.AllowUserToAddRows || rowIndex < 0 || rowIndex != this.NewRowIndex)
+            DataGridViewCell current = this.CurrentCell;
+            if (current == null || current.RowIndex == rowIndex)
             {
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
-            this.EndAddedRow();
+            this.ValidateRow(current.ColumnIndex, current.RowIndex);
+            if (this.BoundView == null || !this.AllowUserToAddRows || rowIndex < 0 || rowIndex != this.NewRowIndex)
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            return this.AddNewRow(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
+        /// <summary>
+        /// 当前单元格已在新行时（如表格为空），开始输入时追加一行
+        /// </summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            if (this.BoundView != null && e.RowIndex == this.NewRowIndex && this._addedRow == null)
+            {
+                e.Cancel = true;
+                int rowIndex = this.NewRowIndex;
+                if (this.AddNewRow(e.ColumnIndex, rowIndex, true, false, false))
+                {
+                    this.BeginEdit(true);
+                }
+                return;
+            }
+            base.OnCellBeginEdit(e);
+        }
+
+        /// <summary>
+        /// 在数据源中追加一行（CurrencyManager.AddNew），移到该行，请求默认值
+        /// </summary>
+        private bool AddNewRow(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
             CurrencyManager manager = (CurrencyManager)this.BindingContext[this.DataSource, this.DataMember];
             manager.AddNew();
             this._addedRow = manager.Current as DataRowView;
