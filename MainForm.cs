@@ -37,6 +37,12 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.AddScreen("F_MST_0409", FormTitles.F_MST_0409, () => F_MST_0409.Instance.Show());
             this.AddScreen("F_MST_0410", FormTitles.F_MST_0410, () => F_MST_0410.Instance.Show());
             this.AddScreen("F_MST_0411", FormTitles.F_MST_0411, () => F_MST_0411.Instance.Show());
+            this.AddScreen("F_MST_0801", FormTitles.F_MST_0801, () => F_MST_0801.Instance.Show());
+            this.AddScreen("F_MST_0901", FormTitles.F_MST_0901, () => F_MST_0901.Instance.Show());
+            this.AddScreen("F_MST_0902", FormTitles.F_MST_0902, () => F_MST_0902.Instance.Show());
+            this.AddScreen("F_MST_1001", FormTitles.F_MST_1001, () => F_MST_1001.Instance.Show());
+            this.AddScreen("F_MST_1002", FormTitles.F_MST_1002, () => F_MST_1002.Instance.Show());
+            this.AddScreen("F_MST_1101", FormTitles.F_MST_1101, () => F_MST_1101.Instance.Show());
         }
 
         /// <summary>

@@ -829,14 +829,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         {
             foreach (DataGridViewRow Drow in dgvDataLogo.Rows)
             {
-                // Every row in the grid is reset, including the placeholder new row. Rows hidden
-                // by the filter are not in the grid and keep their old flag, which the check in
-                // Conservation() still catches.
+                // Every data row in the grid is reset; the placeholder new row holds no data.
+                // Rows hidden by the filter are not in the grid and keep their old flag, which
+                // the check in Conservation() still catches.
                 if (Drow.Index == rowIndex)
                 {
                     Drow.Cells["isdefault"].Value = 1;
                 }
-                else
+                else if (!Drow.IsNewRow)
                 {
                     Drow.Cells["isdefault"].Value = 0;
                 }

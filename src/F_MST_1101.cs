@@ -454,8 +454,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 // Both buttons stay disabled while the remote save runs, so a second save or a
                 // close cannot start during it.
                 this.btnCancel.Enabled = false;
-                // In this path 2 counts as saved and 1 shows the duplicate-name warning. Every
-                // other value shows the general save failure.
+                // In this path 2 counts as saved and -3 shows the duplicate-name warning, as in
+                // the close path. Every other value shows the general save failure.
                 int result = (int)this.DoAsync(new BaseAsyncMethod(this.SaveTecDepData));
                 // The buttons are re-enabled before the result is checked. On success Save is
                 // turned off again at the next step.
@@ -470,7 +470,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     this._dtSourse.AcceptChanges();
                     this.btnSave.Enabled = false;
                 }
-                else if (result == 1)
+                else if (result == -3)
                 {
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "工艺名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

@@ -33,6 +33,12 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             "GoodsLevel:GoodsLevelID:int,GoodsLevelName,GoodsLevelTypeName,GoodsLevelTypeID:int,IsSemiFinishedEx:int,SFEDisplayNo:int,IsFinishedEx:int,FEDisplayNo:int,IsFinished:int,IsScrapped:int,CanDisable:int,ValueFlag:int,Remarks",
             "DefectPosition:DefectPositionID:int,DefectPositionCode,DefectPositionName,DisplayNo:int,Remarks,ValueFlag:int",
             "GMouldType:GMouldTypeID:int,GMouldTypeCode,GMouldTypeName,CanManyTimes:int,Remarks,ValueFlag:int",
+            "Logo:LogoID:int,LogoCode,LogoName,DisplayNo:int,Remarks,ValueFlag:int,AddFlag:int,IsDefault:int,TagCode",
+            "DefectFine:DefectFineID:int,DefectFineCode,DisplayNo:int,Remarks,ValueFlag:int",
+            "DefectDeduction:DefectDeductionID:int,DefectDeductionNum:dec,DisplayNo:int,Remarks,ValueFlag:int",
+            "SemicheckDefect:DefectID:int,DefectCode,DefectName,DisplayNo:int,Remarks,ValueFlag:int",
+            "ScdefectPosition:DefectPositionID:int,DefectPositionCode,DefectPositionName,DisplayNo:int,Remarks,ValueFlag:int",
+            "TecDep:ID:int,Name,TypeFlag,TechnologyFlag,ValueFlag:int,DisplayNo:int,Remarks",
         };
 
         /// <summary>
@@ -145,7 +151,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             foreach (string unique in uniqueColumns)
             {
                 var rows = merged.AsEnumerable().Where(r => Convert.ToString(r[unique]).Length > 0);
-                if (rows.GroupBy(r => (scopeColumn == null ? "" : Convert.ToString(r[scopeColumn])) + "\n" + Convert.ToString(r[unique]).ToUpperInvariant()).Any(g => g.Count() > 1))
+                if (rows.GroupBy(r => (scopeColumn == null ? "" : Convert.ToString(r[scopeColumn])) + "\n" + UniqueKey(r[unique])).Any(g => g.Count() > 1))
                 {
                     return unique;
                 }
@@ -163,6 +169,14 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             }
             table.AcceptChanges();
             return null;
+        }
+
+        /// <summary>
+        /// 比较唯一性的值（文本不区分大小写，数值不计末尾的0）
+        /// </summary>
+        private static string UniqueKey(object value)
+        {
+            return value is decimal ? ((decimal)value).ToString("0.############") : Convert.ToString(value).ToUpperInvariant();
         }
 
         /// <summary>

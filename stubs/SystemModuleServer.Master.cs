@@ -174,6 +174,85 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
         #endregion
 
+        #region 商标、缺陷扣罚、缺陷扣除数
+        public DataSet GetAllLogoInfo()
+        {
+            return this._data.Rows("Logo", 1);
+        }
+
+        /// <returns>2：成功，1：商标编码重复，-3：商标名称重复</returns>
+        public int SaveLogoData(DataTable logos)
+        {
+            int result = SaveResult(this._data.Save("Logo", "LogoID", logos, null, "LogoCode", "LogoName"), "LogoCode");
+            if (result == 2)
+            {
+                foreach (DataRow row in this._data["Logo"].Rows)
+                {
+                    row["AddFlag"] = 0;
+                }
+                this._data["Logo"].AcceptChanges();
+            }
+            return result;
+        }
+
+        public DataSet GetAllDefectFine()
+        {
+            return this._data.Rows("DefectFine", 1);
+        }
+
+        /// <returns>2：成功，1：扣罚编码重复</returns>
+        public int SaveDefectFineData(DataTable defectFines)
+        {
+            return this._data.Save("DefectFine", "DefectFineID", defectFines, null, "DefectFineCode") == null ? 2 : 1;
+        }
+
+        public DataSet GetAllDefectDeduction()
+        {
+            return this._data.Rows("DefectDeduction", 1);
+        }
+
+        /// <returns>SaveResultStatus.Success（2）：成功，Duplicate（1）：扣除数重复</returns>
+        public int SaveDefectDeduction(DataTable defectDeductions)
+        {
+            return this._data.Save("DefectDeduction", "DefectDeductionID", defectDeductions, null, "DefectDeductionNum") == null ? 2 : 1;
+        }
+        #endregion
+
+        #region 半成品缺陷、半成品缺陷位置、工艺部门
+        public DataSet GetAllSemicheckDefect()
+        {
+            return this._data.Rows("SemicheckDefect", 1);
+        }
+
+        /// <returns>2：成功，1：缺陷编码重复，-3：缺陷名称重复</returns>
+        public int SaveSemicheckDefect(DataTable defects)
+        {
+            return SaveResult(this._data.Save("SemicheckDefect", "DefectID", defects, null, "DefectCode", "DefectName"), "DefectCode");
+        }
+
+        public DataSet GetAllScdefectPosition()
+        {
+            return this._data.Rows("ScdefectPosition", 1);
+        }
+
+        /// <returns>2：成功，1：位置编码重复，-3：位置名称重复</returns>
+        public int SaveScdefectPosition(DataTable defectPositions)
+        {
+            return SaveResult(this._data.Save("ScdefectPosition", "DefectPositionID", defectPositions, null, "DefectPositionCode", "DefectPositionName"), "DefectPositionCode");
+        }
+
+        public DataSet GetAllTecDepInfo()
+        {
+            return this._data.Rows("TecDep", 1);
+        }
+
+        /// <returns>2：成功，-3：工艺名称重复</returns>
+        public int SaveTecDepData(DataTable tecDeps)
+        {
+            return this._data.Save("TecDep", "ID", tecDeps, null, "Name") == null ? 2 : -3;
+        }
+        #endregion
+
         /// <summary>
         /// 编码与名称都唯一的表的保存结果
         /// </summary>

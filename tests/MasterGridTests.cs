@@ -233,5 +233,115 @@ namespace SystemModule.Tests
                 Assert.Single(SystemModuleProxy.Service.GetAllDefectTypeInfo().Tables[0].Select("DefectTypeName = '釉面类别'"));
             }
         }
+
+        [Fact]
+        public void LogosAllowExactlyOneDefault()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0801 form = Open(F_MST_0801.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDataLogo");
+                EditCell(grid, -1, "LogoCode", "l04");
+                EditCell(grid, 2, "LogoName", "新商标");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                Assert.Equal("商标保存成功。", ui.Messages.Last());
+                Assert.Equal(3, SystemModuleProxy.Service.GetAllLogoInfo().Tables[0].Select("LogoCode = 'L04'").Single()["DisplayNo"]);
+                Assert.True(grid.Rows[2].Cells["LogoCode"].ReadOnly);
+
+                ClickCell(grid, 1, "isdefault");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                DataTable saved = SystemModuleProxy.Service.GetAllLogoInfo().Tables[0];
+                Assert.Equal(new[] { "L02" }, saved.Select("IsDefault = 1").Select(r => (string)r["LogoCode"]));
+            }
+        }
+
+        [Fact]
+        public void DefectFinesRefuseDuplicateCode()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0901 form = Open(F_MST_0901.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDefectFineData");
+                EditCell(grid, -1, "DefectFineCode", "f09");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                Assert.Equal("缺陷扣罚编码已存在，不能重复。", ui.Messages.Last());
+                EditCell(grid, 2, "DefectFineCode", "F03");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                Assert.Equal(3, SystemModuleProxy.Service.GetAllDefectFine().Tables[0].Select("DefectFineCode = 'F03'").Single()["DisplayNo"]);
+            }
+        }
+
+        [Fact]
+        public void DefectDeductionsCompareNumbersNotText()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0902 form = Open(F_MST_0902.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDefectFineData");
+                EditCell(grid, -1, "DefectDeductionNum", "5.00");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                Assert.Equal("缺陷扣除数已存在，不能重复。", ui.Messages.Last());
+                EditCell(grid, 2, "DefectDeductionNum", "2.5");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                Assert.Equal("缺陷扣除数保存成功。", ui.Messages.Last());
+                Assert.Single(SystemModuleProxy.Service.GetAllDefectDeduction().Tables[0].Select("DefectDeductionNum = 2.5"));
+            }
+        }
+
+        [Fact]
+        public void SemiFinishedDefectsAndPositionsSave()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_1001 defects = Open(F_MST_1001.Instance);
+                DataGridView grid = Get<DataGridView>(defects, "dgvDataDefect");
+                EditCell(grid, -1, "DefectCode", "s04");
+                EditCell(grid, 2, "DefectName", "坯裂");
+                MoveTo(grid, 0);
+                ui.Answers.Enqueue(DialogResult.Yes);
+                defects.Close();
+                Pump();
+                Assert.Equal("半成品缺陷名称已存在，不能重复。", ui.Messages.Last());
+                EditCell(grid, 2, "DefectName", "坯脏");
+                MoveTo(grid, 0);
+                Click(defects, "btnSave");
+                Assert.Equal(3, SystemModuleProxy.Service.GetAllSemicheckDefect().Tables[0].Select("DefectCode = 'S04'").Single()["DisplayNo"]);
+
+                F_MST_1002 positions = Open(F_MST_1002.Instance);
+                grid = Get<DataGridView>(positions, "dgvDataDefectPosition");
+                EditCell(grid, -1, "DefectPositionCode", "q04");
+                EditCell(grid, 2, "DefectPositionName", "坯体底部");
+                MoveTo(grid, 0);
+                Click(positions, "btnSave");
+                Assert.Equal(3, SystemModuleProxy.Service.GetAllScdefectPosition().Tables[0].Select("DefectPositionCode = 'Q04'").Single()["DisplayNo"]);
+            }
+        }
+
+        [Fact]
+        public void ProcessDepartmentsRefuseDuplicateName()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_1101 form = Open(F_MST_1101.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvTecDep");
+                EditCell(grid, -1, "Name1", "施釉");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                Assert.Equal("工艺名称已存在，不能重复。", ui.Messages.Last());
+                EditCell(grid, 4, "Name1", "检验");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                Assert.Equal("工艺保存成功。", ui.Messages.Last());
+                DataRow saved = SystemModuleProxy.Service.GetAllTecDepInfo().Tables[0].Select("Name = '检验'").Single();
+                Assert.Equal("0", saved["TypeFlag"]);
+                Assert.Equal("1", saved["TechnologyFlag"]);
+            }
+        }
     }
 }

@@ -135,14 +135,13 @@ namespace SystemModule.Tests
         }
 
         /// <summary>
-        /// 勾选或取消表格中的复选框
+        /// 单击表格中单元格的内容（如复选框）
         /// </summary>
-        public static void CheckCell(DataGridView grid, int row, string column, bool value)
+        public static void ClickCell(DataGridView grid, int row, string column)
         {
             grid.CurrentCell = grid.Rows[row].Cells[column];
-            grid.BeginEdit(true);
-            grid.CurrentCell.Value = value ? 1 : 0;
-            grid.EndEdit();
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
             Pump();
         }
 

@@ -42,7 +42,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             AllowNew = 32768,
             AllowListChange = 65536,
             All = 131071,
-            ALL = 131071
+            ALL = 131071,
+            ALL_MENU = 131071
         }
 
         /// <summary>

@@ -16,5 +16,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_MST_0409 = "缺陷位置管理";
         public const string F_MST_0410 = "成型线类型管理";
         public const string F_MST_0411 = "缺陷类别管理";
+        public const string F_MST_0801 = "商标管理";
+        public const string F_MST_0901 = "缺陷扣罚管理";
+        public const string F_MST_0902 = "缺陷扣除数管理";
+        public const string F_MST_1001 = "半成品缺陷管理";
+        public const string F_MST_1002 = "半成品缺陷位置管理";
+        public const string F_MST_1101 = "工艺部门管理";
     }
 }

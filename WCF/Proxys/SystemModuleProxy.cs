@@ -60,6 +60,24 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         int SavetGMouldTypeData(DataTable gMouldTypes);
         #endregion
 
+        #region 商标、缺陷扣罚、缺陷扣除数
+        DataSet GetAllLogoInfo();
+        int SaveLogoData(DataTable logos);
+        DataSet GetAllDefectFine();
+        int SaveDefectFineData(DataTable defectFines);
+        DataSet GetAllDefectDeduction();
+        int SaveDefectDeduction(DataTable defectDeductions);
+        #endregion
+
+        #region 半成品缺陷、半成品缺陷位置、工艺部门
+        DataSet GetAllSemicheckDefect();
+        int SaveSemicheckDefect(DataTable defects);
+        DataSet GetAllScdefectPosition();
+        int SaveScdefectPosition(DataTable defectPositions);
+        DataSet GetAllTecDepInfo();
+        int SaveTecDepData(DataTable tecDeps);
+        #endregion
+
         #region 登录
         DataSet GetLogInUserData(string userCode);
         #endregion
