@@ -37,6 +37,10 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.AddScreen("F_MST_0409", FormTitles.F_MST_0409, () => F_MST_0409.Instance.Show());
             this.AddScreen("F_MST_0410", FormTitles.F_MST_0410, () => F_MST_0410.Instance.Show());
             this.AddScreen("F_MST_0411", FormTitles.F_MST_0411, () => F_MST_0411.Instance.Show());
+            this.AddScreen("F_MST_0412", "条码打印机(PDA用)", () => F_MST_0412.Instance.Show());
+            this.AddScreen("F_MST_0413", "PLC参数", () => F_MST_0413.Instance.Show());
+            this.AddScreen("F_MST_0414", "模具材料供应商", () => F_MST_0414.Instance.Show());
+            this.AddScreen("F_MST_0601", FormTitles.F_MST_0601, () => F_MST_0601.Instance.Show());
             this.AddScreen("F_MST_0801", FormTitles.F_MST_0801, () => F_MST_0801.Instance.Show());
             this.AddScreen("F_MST_0901", FormTitles.F_MST_0901, () => F_MST_0901.Instance.Show());
             this.AddScreen("F_MST_0902", FormTitles.F_MST_0902, () => F_MST_0902.Instance.Show());

@@ -223,9 +223,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                         MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "温湿计信息", "编辑"), this.Text,
                             MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                        // Only a successful edit closes the dialog. A failed one leaves it open
-                        // with the user's input.
-                        this.Close();
+                        // Only a successful edit closes the dialog, with OK so that the list is
+                        // searched again. A failed one leaves it open with the user's input.
+                        this.DialogResult = DialogResult.OK;
                     }
                     else
                     {

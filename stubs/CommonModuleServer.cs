@@ -1,4 +1,9 @@
-// 代替系统服务器的进程内替身：共通服务。
+// 代替系统服务器的进程内替身：共通服务（DoRequest按NameSpace与Name分派）。
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 
 namespace Brisalin.LANLEVO.PRD.Stubs
@@ -9,10 +14,50 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     public partial class CommonModuleServer : ICommonModuleService
     {
         private readonly ServerData _data;
+        private readonly Dictionary<string, Func<ClientRequestEntity, ServiceResultEntity>> _handlers;
 
         public CommonModuleServer(ServerData data)
         {
             this._data = data;
+            this._handlers = new Dictionary<string, Func<ClientRequestEntity, ServiceResultEntity>>
+            {
+                { "MST0412/GetAllBarcodePrinter", r => this.GetAll("BarcodePrinter") },
+                { "MST0412/SetBarcodePrinter", r => this.SaveAll(r, "BarcodePrinter", "PrinterID", "PrinterName") },
+                { "MST0413/GetAllPLC", r => this.GetAll("PLC") },
+                { "MST0413/SetPLC", r => this.SaveAll(r, "PLC", "PLCID", "PLCName") },
+                { "MST0414/GetAllMouldMaterialSuppliers", r => this.GetAll("MouldMaterialSupplier") },
+                { "MST0414/SaveMouldMaterialSuppliers", r => this.SaveAll(r, "MouldMaterialSupplier", "SupplierID", "SupplierName") },
+            };
+        }
+
+        /// <summary>
+        /// 按请求的NameSpace与Name执行处理（没有对应的处理时为Error）
+        /// </summary>
+        public ServiceResultEntity DoRequest(ClientRequestEntity request)
+        {
+            Func<ClientRequestEntity, ServiceResultEntity> handler;
+            if (!this._handlers.TryGetValue(request.NameSpace + "/" + request.Name, out handler))
+            {
+                return new ServiceResultEntity { Status = ServiceResultStatus.Error };
+            }
+            return handler(request);
+        }
+
+        /// <summary>
+        /// 表的全部行
+        /// </summary>
+        private ServiceResultEntity GetAll(string tableName)
+        {
+            return new ServiceResultEntity { Status = ServiceResultStatus.Success, Data = this._data.Rows(tableName, 1) };
+        }
+
+        /// <summary>
+        /// 保存送来的DataSet的第一个表（名称重复时为DuplicateKeyError）
+        /// </summary>
+        private ServiceResultEntity SaveAll(ClientRequestEntity request, string tableName, string idColumn, string nameColumn)
+        {
+            string duplicate = this._data.Save(tableName, idColumn, request.Data.Tables[0], null, nameColumn);
+            return new ServiceResultEntity { Status = duplicate == null ? ServiceResultStatus.Success : ServiceResultStatus.DuplicateKeyError };
         }
     }
 }

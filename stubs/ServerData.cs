@@ -14,7 +14,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     public class ServerData
     {
         /// <summary>
-        /// 各表的列（“列名:int”为Int32，“列名:dec”为Decimal，其余为字符串）
+        /// 各表的列（“列名:int”为Int32，“列名:dec”为Decimal，“列名:date”为DateTime，其余为字符串）
         /// </summary>
         private static readonly string[] Schema =
         {
@@ -39,6 +39,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             "SemicheckDefect:DefectID:int,DefectCode,DefectName,DisplayNo:int,Remarks,ValueFlag:int",
             "ScdefectPosition:DefectPositionID:int,DefectPositionCode,DefectPositionName,DisplayNo:int,Remarks,ValueFlag:int",
             "TecDep:ID:int,Name,TypeFlag,TechnologyFlag,ValueFlag:int,DisplayNo:int,Remarks",
+            "BarcodePrinter:PrinterID:int,PrinterName,DisplayNo:int,Remarks,ValueFlag:int",
+            "PLC:PLCID:int,PLCName,IP,Port:int,PLCDescription,DisplayNo:int,Remarks,ValueFlag:int",
+            "MouldMaterialSupplier:SupplierID:int,SupplierName,DisplayNo:int,Remarks,ValueFlag:int",
+            "Thermometer:ThermometerID:int,BuildingNo,FloorNo,LocationCode,ThermometerCode,ManagerName,Remarks,ValueFlag:int,OPTimeStamp:date",
         };
 
         /// <summary>
@@ -59,7 +63,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 foreach (string column in parts[1].Split(','))
                 {
                     string[] c = column.Split(':');
-                    table.Columns.Add(c[0], c.Length == 1 ? typeof(string) : c[1] == "int" ? typeof(int) : typeof(decimal));
+                    table.Columns.Add(c[0], c.Length == 1 ? typeof(string) : c[1] == "int" ? typeof(int) : c[1] == "date" ? typeof(DateTime) : typeof(decimal));
                 }
             }
             using (var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("data.xml"))

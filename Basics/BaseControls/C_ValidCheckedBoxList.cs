@@ -112,13 +112,42 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 {
                     return;
                 }
-                this._list.Items.Clear();
-                this._values.Clear();
+                this.ClearItems();
                 foreach (DataRow row in table.Rows)
                 {
-                    this._list.Items.Add(row[this.DisplayMember].ToString());
-                    this._values.Add(row[this.ValueMember]);
+                    this.AddItem(row[this.DisplayMember].ToString(), row[this.ValueMember]);
                 }
+            }
+        }
+
+        /// <summary>
+        /// 清除全部项目
+        /// </summary>
+        protected void ClearItems()
+        {
+            this._list.Items.Clear();
+            this._values.Clear();
+        }
+
+        /// <summary>
+        /// 追加项目
+        /// </summary>
+        /// <param name="text">显示的文本</param>
+        /// <param name="value">值</param>
+        protected void AddItem(string text, object value)
+        {
+            this._list.Items.Add(text);
+            this._values.Add(value);
+        }
+
+        /// <summary>
+        /// 勾选全部项目
+        /// </summary>
+        public void AllItemCheck()
+        {
+            for (int i = 0; i < this._list.Items.Count; i++)
+            {
+                this._list.SetItemChecked(i, true);
             }
         }
 
@@ -189,5 +218,44 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     /// </summary>
     public class C_ValidCheckedBoxList : CheckedBoxListEx
     {
+    }
+
+    /// <summary>
+    /// 是/否两项的复选列表（值为1和0）
+    /// </summary>
+    public class C_StatusCheckBox : CheckedBoxListEx
+    {
+        private string _trueText = "是";
+        private string _falseText = "否";
+
+        public C_StatusCheckBox()
+        {
+            this.ResetItems();
+        }
+
+        /// <summary>
+        /// 值为1的项目的文本
+        /// </summary>
+        public string TrueText
+        {
+            get { return this._trueText; }
+            set { this._trueText = value; this.ResetItems(); }
+        }
+
+        /// <summary>
+        /// 值为0的项目的文本
+        /// </summary>
+        public string FalseText
+        {
+            get { return this._falseText; }
+            set { this._falseText = value; this.ResetItems(); }
+        }
+
+        private void ResetItems()
+        {
+            this.ClearItems();
+            this.AddItem(this._trueText, 1);
+            this.AddItem(this._falseText, 0);
+        }
     }
 }

@@ -17,4 +17,16 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant
         si_Edit = 2,
         Copy = 3
     }
+
+    /// <summary>
+    /// 服务的处理结果
+    /// </summary>
+    public enum ServiceResultStatus
+    {
+        Success = 0,
+        Normal = 0,
+        Error = -1,
+        DuplicateKeyError = -103,
+        IsNotEqNull = -103
+    }
 }

@@ -16,6 +16,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_MST_0409 = "缺陷位置管理";
         public const string F_MST_0410 = "成型线类型管理";
         public const string F_MST_0411 = "缺陷类别管理";
+        public const string F_MST_0601 = "温湿度管理";
+        public const string F_MST_0602_ADD = "温湿度-新建";
+        public const string F_MST_0602_EDIT = "温湿度-编辑";
         public const string F_MST_0801 = "商标管理";
         public const string F_MST_0901 = "缺陷扣罚管理";
         public const string F_MST_0902 = "缺陷扣除数管理";

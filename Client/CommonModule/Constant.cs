@@ -1,9 +1,10 @@
 using Mode = Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant.FormMode;
+using Status = Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant.ServiceResultStatus;
 
 namespace Brisalin.LANLEVO.PRD.Client.CommonModule
 {
     /// <summary>
-    /// 常量（画面模式取Basics.BaseResources.Constant.FormMode的值）
+    /// 常量（取Basics.BaseResources.Constant中的枚举值）
     /// </summary>
     public static class Constant
     {
@@ -19,6 +20,17 @@ namespace Brisalin.LANLEVO.PRD.Client.CommonModule
             public const Mode Copy = Mode.Copy;
             public const Mode si_New = Mode.si_New;
             public const Mode si_Edit = Mode.si_Edit;
+        }
+
+        /// <summary>
+        /// 服务的处理结果
+        /// </summary>
+        public static class ServiceResultStatus
+        {
+            public const Status Success = Status.Success;
+            public const Status Normal = Status.Normal;
+            public const Status DuplicateKeyError = Status.DuplicateKeyError;
+            public const Status IsNotEqNull = Status.IsNotEqNull;
         }
     }
 }

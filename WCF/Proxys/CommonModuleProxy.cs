@@ -1,3 +1,5 @@
+using Brisalin.LANLEVO.PRD.WCF.DataModels;
+
 namespace Brisalin.LANLEVO.PRD.WCF.Proxys
 {
     /// <summary>
@@ -5,6 +7,10 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
     /// </summary>
     public interface ICommonModuleService
     {
+        /// <summary>
+        /// 按请求的NameSpace与Name执行服务器的处理
+        /// </summary>
+        ServiceResultEntity DoRequest(ClientRequestEntity request);
     }
 
     /// <summary>

@@ -78,6 +78,12 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         int SaveTecDepData(DataTable tecDeps);
         #endregion
 
+        #region 温湿度计
+        DataSet GetThermometer(ThermometerEntity thermometer);
+        int AddThermometerEntity(ThermometerEntity thermometer);
+        int UpdateThermometerEntity(ThermometerEntity thermometer);
+        #endregion
+
         #region 登录
         DataSet GetLogInUserData(string userCode);
         #endregion
