@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 
 namespace Brisalin.LANLEVO.PRD.Client.SystemModule
@@ -41,12 +42,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.AddScreen("F_MST_0413", "PLC参数", () => F_MST_0413.Instance.Show());
             this.AddScreen("F_MST_0414", "模具材料供应商", () => F_MST_0414.Instance.Show());
             this.AddScreen("F_MST_0601", FormTitles.F_MST_0601, () => F_MST_0601.Instance.Show());
+            this.AddScreen("F_MST_0702", FormTitles.F_MST_0702_ADD, () => new F_MST_0702(FormMode.Add, 0).ShowDialog());
             this.AddScreen("F_MST_0801", FormTitles.F_MST_0801, () => F_MST_0801.Instance.Show());
             this.AddScreen("F_MST_0901", FormTitles.F_MST_0901, () => F_MST_0901.Instance.Show());
             this.AddScreen("F_MST_0902", FormTitles.F_MST_0902, () => F_MST_0902.Instance.Show());
             this.AddScreen("F_MST_1001", FormTitles.F_MST_1001, () => F_MST_1001.Instance.Show());
             this.AddScreen("F_MST_1002", FormTitles.F_MST_1002, () => F_MST_1002.Instance.Show());
             this.AddScreen("F_MST_1101", FormTitles.F_MST_1101, () => F_MST_1101.Instance.Show());
+            this.AddScreen("F_MST_1103", "新建工艺配置", () => new F_MST_1103(0).ShowDialog());
         }
 
         /// <summary>

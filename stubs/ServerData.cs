@@ -42,6 +42,13 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             "BarcodePrinter:PrinterID:int,PrinterName,DisplayNo:int,Remarks,ValueFlag:int",
             "PLC:PLCID:int,PLCName,IP,Port:int,PLCDescription,DisplayNo:int,Remarks,ValueFlag:int",
             "MouldMaterialSupplier:SupplierID:int,SupplierName,DisplayNo:int,Remarks,ValueFlag:int",
+            "ProductionLine:ProductionLineID:int,ProductionLineCode,ProductionLineName,ValueFlag:int",
+            "Procedure:ProcedureID:int,ProcedureCode,ProcedureName,ProductionLineID:int,DisplayNo:int,ValueFlag:int",
+            "RptProcedure:RptProcedureID:int,RptProcedureCode,RptProcedureName,RptProcedureType,DisplayNo:int,OPTimeStamp:date",
+            "RptSProcedure:RptSProcedureID:int,RptProcedureID:int,ProcedureID:int",
+            "RptTProcedure:RptTProcedureID:int,RptProcedureID:int,ProcedureID:int",
+            "Transfer:PTID:int,Name,LineID:int,DisplayNo:int,ValueFlag:int,Remarks,GroutingDateBegin:date",
+            "TransferSetting:ID:int,PTID:int,PROCEDUREID:int,PERPROCEDUREID:int,OUTTECDEPID:int,INTECDEPID:int,DisplayNo:int",
             "Thermometer:ThermometerID:int,BuildingNo,FloorNo,LocationCode,ThermometerCode,ManagerName,Remarks,ValueFlag:int,OPTimeStamp:date",
         };
 
@@ -173,6 +180,32 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             }
             table.AcceptChanges();
             return null;
+        }
+
+        /// <summary>
+        /// 一行的某列的值（没有一致的行时为DBNull）
+        /// </summary>
+        public object Lookup(string tableName, string idColumn, object id, string column)
+        {
+            DataRow row = id == null || id == DBNull.Value ? null : this[tableName].Select(idColumn + " = " + Convert.ToInt32(id)).FirstOrDefault();
+            return row == null ? DBNull.Value : row[column];
+        }
+
+        /// <summary>
+        /// 删除满足条件的行，再追加新的行
+        /// </summary>
+        public void ReplaceRows(string tableName, string filter, IEnumerable<object[]> rows)
+        {
+            DataTable table = this[tableName];
+            foreach (DataRow row in table.Select(filter))
+            {
+                row.Delete();
+            }
+            foreach (object[] values in rows)
+            {
+                table.Rows.Add(values);
+            }
+            table.AcceptChanges();
         }
 
         /// <summary>

@@ -156,6 +156,15 @@ namespace SystemModule.Tests
         }
 
         /// <summary>
+        /// 焦点离开表格（如单击保存按钮时）
+        /// </summary>
+        public static void LeaveGrid(DataGridView grid)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { System.EventArgs.Empty });
+            Pump();
+        }
+
+        /// <summary>
         /// 输入文本
         /// </summary>
         public static void Type(object form, string name, string text)

@@ -62,5 +62,38 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// 展开时的原始高度（-1：未设定）
         /// </summary>
         public int OriginalHeight { get; set; }
+
+        /// <summary>
+        /// 是否可以折叠展开
+        /// </summary>
+        public bool CanExpand { get; set; }
+
+        /// <summary>
+        /// 展开状态的标记文本
+        /// </summary>
+        public string OpeningMark { get; set; }
+    }
+
+    /// <summary>
+    /// 下拉框
+    /// </summary>
+    public class C_ComboBox : ComboBox
+    {
+        /// <summary>
+        /// 非必须输入时的背景色
+        /// </summary>
+        public Color BackgroundColor { get; set; }
+
+        /// <summary>
+        /// 是否为必须输入项目
+        /// </summary>
+        public bool IsMustInput { get; set; }
+    }
+
+    /// <summary>
+    /// 日期选择框
+    /// </summary>
+    public class C_DateTimePicker : DateTimePicker
+    {
     }
 }

@@ -133,13 +133,21 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
         }
 
+        /// <summary>
+        /// 绑定的DataTable（数据源不是DataTable或DataView时为null）
+        /// </summary>
+        public DataTable GetDataTable()
+        {
+            return (this.DataSource as DataTable) ?? (this.DataSource as DataView)?.Table;
+        }
+
         #region 新行与行的验证
         /// <summary>
         /// 绑定的DataView（数据源不是DataTable或DataView时为null）
         /// </summary>
         private DataView BoundView
         {
-            get { return (this.DataSource as DataView) ?? (this.DataSource as DataTable)?.DefaultView; }
+            get { return (this.DataSource as DataView) ?? this.GetDataTable()?.DefaultView; }
         }
 
         /// <summary>

@@ -200,4 +200,19 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             base.OnValidating(e);
         }
     }
+
+    /// <summary>
+    /// 数值输入框（也作为表格的编辑控件的值使用）
+    /// </summary>
+    public class C_DGV_Digital : C_TXT_Digital
+    {
+        /// <summary>
+        /// 编辑中的值
+        /// </summary>
+        public object EditingControlFormattedValue
+        {
+            get { return this.Text; }
+            set { this.Text = System.Convert.ToString(value); }
+        }
+    }
 }

@@ -19,6 +19,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_MST_0601 = "温湿度管理";
         public const string F_MST_0602_ADD = "温湿度-新建";
         public const string F_MST_0602_EDIT = "温湿度-编辑";
+        public const string F_MST_0702_ADD = "报表数据来源-新建";
+        public const string F_MST_0702_EDIT = "报表数据来源-编辑";
         public const string F_MST_0801 = "商标管理";
         public const string F_MST_0901 = "缺陷扣罚管理";
         public const string F_MST_0902 = "缺陷扣除数管理";

@@ -1,3 +1,6 @@
+using System.Data;
+using Brisalin.LANLEVO.PRD.WCF.DataModels;
+
 namespace Brisalin.LANLEVO.PRD.WCF.Proxys
 {
     /// <summary>
@@ -5,6 +8,10 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
     /// </summary>
     public interface IPCModuleService
     {
+        /// <summary>
+        /// 生产线（Tables[0]）与其工序（Tables[1]）
+        /// </summary>
+        DataSet SearchProductionLine(ProductionLineEntity productionLine);
     }
 
     /// <summary>

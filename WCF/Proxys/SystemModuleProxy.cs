@@ -78,6 +78,16 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         int SaveTecDepData(DataTable tecDeps);
         #endregion
 
+        #region 报表数据来源、工艺配置
+        DataSet GetProdureList(SearchProductionLineEntity condition);
+        DataSet GetRptProcedureModule(RptProcedureEntity rptProcedure);
+        DataSet GetRptProcedureIdByProcedureInfo(int rptProcedureId);
+        int AddRptProcedure(RptProcedureEntity rptProcedure, DataSet procedures);
+        int UpdateRptProcedure(RptProcedureEntity rptProcedure, DataSet procedures);
+        DataSet GetTransferEditInfo(int ptid);
+        int SaveTransfer(TecDepEntity transfer);
+        #endregion
+
         #region 温湿度计
         DataSet GetThermometer(ThermometerEntity thermometer);
         int AddThermometerEntity(ThermometerEntity thermometer);
