@@ -30,6 +30,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.Controls.Add(this._menu);
 
             this.AddScreen("F_MST_0101", FormTitles.F_MST_0101, () => F_MST_0101.Instance.Show());
+            this.AddScreen("F_MST_0201", FormTitles.F_MST_0201, () => F_MST_0201.Instance.Show());
+            this.AddScreen("F_MST_0207", "用户范围权限管理", () => new F_MST_0207().ShowDialog());
+            this.AddScreen("F_MST_0211", FormTitles.F_MST_0211_ADD, () => new F_MST_0211(null, null).ShowDialog());
             this.AddScreen("F_MST_0302", FormTitles.F_MST_0302, () => F_MST_0302.Instance.Show());
             this.AddScreen("F_MST_0402", FormTitles.F_MST_0402, () => F_MST_0402.Instance.Show());
             this.AddScreen("F_MST_0403", FormTitles.F_MST_0403, () => F_MST_0403.Instance.Show());

@@ -1,6 +1,6 @@
 using System.Drawing;
 
-namespace Brisalin.LANLEVO.PRD.Client.SystemModule
+namespace Brisalin.LANLEVO.PRD.Client
 {
     /// <summary>
     /// 画面共用的图片（空白的占位图）
@@ -21,6 +21,25 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         public static Image bg
         {
             get { return new Bitmap(16, 16); }
+        }
+    }
+}
+
+namespace Brisalin.LANLEVO.PRD.Client.SystemModule
+{
+    /// <summary>
+    /// 画面共用的图片（即Client.Resource1）
+    /// </summary>
+    public static class Resource1
+    {
+        public static Image functionbackground
+        {
+            get { return Client.Resource1.functionbackground; }
+        }
+
+        public static Image bg
+        {
+            get { return Client.Resource1.bg; }
         }
     }
 }

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.Library;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.Utilities.ComponentSetting;
-using Brisalin.LANLEVO.PRD.Basics.WCF.Proxys.SystemMgmtFacadeReference;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 
 namespace Brisalin.LANLEVO.PRD.Client.SystemModule

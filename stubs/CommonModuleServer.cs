@@ -44,6 +44,15 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
+        /// 系统设定（Tables[0]的SettingValue，没有时为0行）
+        /// </summary>
+        public DataSet GetSysSettingBySettingType(string settingType)
+        {
+            DataTable table = this._data["SysSetting"];
+            return ServerData.ToDataSet(table, table.Select("SettingType = '" + settingType.Replace("'", "''") + "'"));
+        }
+
+        /// <summary>
         /// 表的全部行
         /// </summary>
         private ServiceResultEntity GetAll(string tableName)

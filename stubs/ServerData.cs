@@ -19,7 +19,12 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         private static readonly string[] Schema =
         {
             "Organization:OrganizationID:int,OrganizationCode,OrganizationName,OrganizationFullName,Leader,LetterMarket,Telephone,Address,Remarks,ValueFlag:int,ParentOrganizationID:int,AccountID:int",
-            "SUser:UserID:int,UserCode,UserName,Password,OrganizationID:int,AccountID:int,ValueFlag:int,IsLocked:int",
+            "SUser:UserID:int,UserCode,UserName,Password,OrganizationID:int,AccountID:int,LimitMAC,Telephone,PostName,CanSmartLogin:int,CanPCLogin:int,IsWorker:int,IsPublicBody:int,IsGroutingWorker:int,CanLoginPRD:int,CanLoginMBC:int,ValueFlag:int,IsLocked:int,BarcodePrinterID:int,PLCID:int,Remarks",
+            "SysSetting:SettingType,SettingValue",
+            "Staff:StaffID:int,StaffCode,StaffName,JobsID:int,ValueFlag:int",
+            "UserStaff:UserID:int,UserJobsID:int,StaffID:int",
+            "GroutingLine:GroutingLineID:int,GroutingLineCode,GroutingLineName,ValueFlag:int",
+            "UserPurview:UserID:int,PurviewType:int,PurviewID:int",
             "Function:FunctionID:int,FormName,ControlName,FunctionName",
             "UserFunction:UserID:int,FunctionID:int",
             "Kiln:KilnID:int,KilnCode,KilnName,ValueFlag:int",

@@ -141,14 +141,9 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             DataSet ds = ServerData.ToDataSet(users, users.AsEnumerable().Where(r => r.Field<string>("UserCode") == userCode));
             ds.Tables[0].TableName = "User";
             int userID = ds.Tables[0].Rows.Count == 0 ? 0 : ds.Tables[0].Rows[0].Field<int>("UserID");
-            DataTable functions = this._data["Function"].Copy();
+            DataTable functions = this.GetUserFunctionData(userID).Tables[0];
             functions.TableName = "Function";
-            functions.Columns.Add("RightFlag", typeof(int));
-            foreach (DataRow row in functions.Rows)
-            {
-                row["RightFlag"] = this._data["UserFunction"].Select("UserID = " + userID + " AND FunctionID = " + row["FunctionID"]).Length > 0 ? 1 : 0;
-            }
-            functions.AcceptChanges();
+            functions.DataSet.Tables.Remove(functions);
             ds.Tables.Add(functions);
             return ds;
         }

@@ -29,4 +29,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             return column;
         }
     }
+
+    /// <summary>
+    /// 从列表中选择的列
+    /// </summary>
+    public class C_DGV_Column_ListBoxComboBox : DataGridViewComboBoxColumn
+    {
+    }
 }

@@ -8,6 +8,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_MST_0101 = "组织机构管理";
         public const string F_MST_0102_ADD = "组织机构-新建";
         public const string F_MST_0102_EDIT = "组织机构-编辑";
+        public const string F_MST_0201 = "用户管理";
+        public const string F_MST_0202_ADD = "用户-新建";
+        public const string F_MST_0202_EDIT = "用户-编辑";
+        public const string F_MST_0202_COPY = "用户-复制";
+        public const string F_MST_0203 = "功能权限";
+        public const string F_MST_0204 = "范围权限";
+        public const string F_MST_0205 = "打印工号条码";
+        public const string F_MST_0211_ADD = "员工关联-新建";
+        public const string F_MST_0211_EDIT = "员工关联-编辑";
         public const string F_MST_0302 = "窑车管理";
         public const string F_MST_0402 = "数据字典";
         public const string F_MST_0403 = "工种管理";

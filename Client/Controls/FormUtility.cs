@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
+using Brisalin.LANLEVO.PRD.WCF.DataModels;
+using Brisalin.LANLEVO.PRD.WCF.Proxys;
 
 namespace Brisalin.LANLEVO.PRD.Client.Controls
 {
@@ -50,6 +52,31 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         public static DataTable BindtTransferInOrganizationRowDataSource(C_DataGridView grid, int rowIndex, string columnName, string oldValue, int flag, DataTable tecDeps)
         {
             return FillRow(grid, rowIndex, columnName, tecDeps, new[] { "Name" }, "INTECDEPID", "ID", "InName", "Name");
+        }
+
+        /// <summary>
+        /// 员工：按输入的员工编码填入StaffID、StaffCode、StaffName、JobsName（没有该员工时清除）
+        /// </summary>
+        /// <param name="userId">关联的用户</param>
+        public static void BindStaffRowDataSource(C_DataGridView grid, int rowIndex, string columnName, string oldStaffCode, int userId, bool isStaffCode)
+        {
+            string code = Convert.ToString(grid.Rows[rowIndex].Cells[columnName].Value).Trim();
+            FillRow(grid, rowIndex, columnName, SystemModuleProxy.Service.GetStaffByCode(code).Tables[0], new[] { "StaffCode" },
+                "StaffID", "StaffID", "StaffCode", "StaffCode", "StaffName", "StaffName", "JobsName", "JobsName");
+        }
+
+        /// <summary>
+        /// 用户：按输入的用户编码查找用户，填入行的UserID、UserName、OrganizationName
+        /// </summary>
+        /// <returns>一致的用户（UserID、UserCode、UserName、OrganizationName）</returns>
+        public static DataTable BindUserRowDataSource_FunctionCode(C_DataGridView grid, int rowIndex, string columnName, string oldUserCode)
+        {
+            string code = Convert.ToString(grid.Rows[rowIndex].Cells[columnName].Value).Trim();
+            DataTable users = SystemModuleProxy.Service.SearchUserData(new SUserEntity { UserCode = code }).Tables[0];
+            users.DefaultView.RowFilter = "UserCode = '" + code.Replace("'", "''") + "'";
+            DataTable matched = users.DefaultView.ToTable();
+            FillRow(grid, rowIndex, columnName, matched, new[] { "UserCode" }, "UserID", "UserID", "UserName", "UserName", "OrganizationName", "OrganizationName");
+            return matched;
         }
 
         /// <summary>

@@ -11,6 +11,11 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         /// 按请求的NameSpace与Name执行服务器的处理
         /// </summary>
         ServiceResultEntity DoRequest(ClientRequestEntity request);
+
+        /// <summary>
+        /// 系统设定（Tables[0]的SETTINGVALUE）
+        /// </summary>
+        System.Data.DataSet GetSysSettingBySettingType(string settingType);
     }
 
     /// <summary>

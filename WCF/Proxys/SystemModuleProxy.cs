@@ -94,6 +94,27 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         int UpdateThermometerEntity(ThermometerEntity thermometer);
         #endregion
 
+        #region 用户、员工关联
+        DataSet SearchUserData(SUserEntity user);
+        DataSet GetUserRowData(int userID);
+        int SaveUser(SUserEntity user);
+        string SaveUserPassWord(string newPassword, string userCode, string userName);
+        int UnlockUserStatus(int userID);
+        DataSet GetJobByUserId(int userId);
+        DataSet GetUserStaffByUserId(int userId);
+        int AddUserStaff(int userId, DataTable staffTable);
+        DataSet GetStaffByCode(string staffCode);
+        #endregion
+
+        #region 范围权限、功能权限
+        DataSet GetUserRightData(int userID);
+        int SaveUserRight(DataSet rights, int userID);
+        DataSet GetFunctionUserPurviewList();
+        int SaveUserRightList(DataTable rights);
+        DataSet GetUserFunctionData(int userID);
+        int SaveUserFunction(DataTable functions, int userID);
+        #endregion
+
         #region 登录
         DataSet GetLogInUserData(string userCode);
         #endregion
