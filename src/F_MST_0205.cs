@@ -178,7 +178,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     // folder.
                     string filePath = saveFileDialog.FileName.ToString();
                     //获得文件路径
-                    string fileName = filePath.Substring(0, filePath.LastIndexOf("\\"));
+                    string fileName = System.IO.Path.GetDirectoryName(filePath);
 
                     //文件名的时间部分和序号
                     string timeStamp = DateTime.Now.ToString("yyyyMMddHHmmssfff");
@@ -192,7 +192,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                         index++;
                         // Every page is written as JPEG, whatever file type the dialog filter
                         // allows.
-                        img.Save(fileName + "\\" + timeStamp + "_" + index.ToString() + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                        img.Save(System.IO.Path.Combine(fileName, timeStamp + "_" + index.ToString() + ".jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
                     }
 
                     //提示保存成功

@@ -128,7 +128,14 @@ namespace SystemModule.Tests
             grid.CurrentCell = grid.Rows[row < 0 ? grid.NewRowIndex : row].Cells[column];
             Pump();
             grid.BeginEdit(true);
-            grid.EditingControl.Text = text;
+            if (grid.EditingControl is ComboBox combo)
+            {
+                combo.SelectedIndex = Enumerable.Range(0, combo.Items.Count).First(i => combo.GetItemText(combo.Items[i]) == text);
+            }
+            else
+            {
+                grid.EditingControl.Text = text;
+            }
             grid.NotifyCurrentCellDirty(true);
             grid.EndEdit();
             Pump();

@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public static readonly Color InputColumnColor = Color.FromArgb(255, 255, 192);
 
         private bool _isSetInputColumnsColor;
-        private DataRowView _addedRow;
+        private DataRow _addedRow;
         private bool _addedRowEdited;
         private bool _fillingDefaults;
         private bool _validatingRow;
@@ -106,7 +106,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 数值输入列只接受符合位数限制的输入
+        /// 数值输入列只接受符合位数限制的输入；下拉框列的选择写入单元格
         /// </summary>
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
@@ -115,7 +115,30 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 e.Control.KeyPress += this.DigitalColumn_KeyPress;
             }
+            ComboBox comboBox = e.Control as ComboBox;
+            if (comboBox != null)
+            {
+                comboBox.SelectedIndexChanged -= this.ComboBox_SelectedIndexChanged;
+                if (this.CurrentCell.Value == null || this.CurrentCell.Value == DBNull.Value)
+                {
+                    comboBox.SelectedIndex = -1;
+                }
+                comboBox.SelectedIndexChanged += this.ComboBox_SelectedIndexChanged;
+            }
             base.OnEditingControlShowing(e);
+        }
+
+        /// <summary>
+        /// 下拉框列中选择的值直接写入单元格（Mono的下拉框编辑不会确定绑定的值）
+        /// </summary>
+        private void ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboBox comboBox = (ComboBox)sender;
+            if (this.CurrentCell is DataGridViewComboBoxCell && comboBox.SelectedValue != null
+                && !object.Equals(this.CurrentCell.Value, comboBox.SelectedValue))
+            {
+                this.CurrentCell.Value = comboBox.SelectedValue;
+            }
         }
 
         private void DigitalColumn_KeyPress(object sender, KeyPressEventArgs e)
@@ -178,6 +201,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 e.Cancel = true;
                 int rowIndex = this.NewRowIndex;
+                this.CurrentCell = null;
                 if (this.AddNewRow(e.ColumnIndex, rowIndex, true, false, false))
                 {
                     this.BeginEdit(true);
@@ -188,21 +212,17 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 在数据源中追加一行（CurrencyManager.AddNew），移到该行，请求默认值
+        /// 在数据源中追加一行（CurrencyManager.AddNew），请求默认值后确定，移到该行
         /// </summary>
         private bool AddNewRow(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
+            this.EndAddedRow();
             CurrencyManager manager = (CurrencyManager)this.BindingContext[this.DataSource, this.DataMember];
             manager.AddNew();
-            this._addedRow = manager.Current as DataRowView;
-            this._addedRowEdited = false;
-            if (rowIndex >= this.NewRowIndex || this.Rows[rowIndex].DataBoundItem != this._addedRow)
+            DataRowView added = manager.Current as DataRowView;
+            if (added == null || rowIndex >= this.NewRowIndex || this.Rows[rowIndex].DataBoundItem != added)
             {
                 return false;
-            }
-            if (this.CurrentCellAddress.Y != rowIndex)
-            {
-                base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
             this._fillingDefaults = true;
             try
@@ -213,7 +233,37 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 this._fillingDefaults = false;
             }
+            added.EndEdit();
+            manager.Refresh();
+            this._addedRow = added.Row;
+            this._addedRowEdited = false;
+            int index = this.IndexOfRow(this._addedRow);
+            if (index < 0)
+            {
+                this._addedRow = null;
+                return false;
+            }
+            if (this.CurrentCellAddress.Y != index || this.CurrentCellAddress.X != columnIndex)
+            {
+                base.SetCurrentCellAddressCore(columnIndex, index, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
             return true;
+        }
+
+        /// <summary>
+        /// 数据行在表格中的行号（不在表格中时为-1）
+        /// </summary>
+        private int IndexOfRow(DataRow row)
+        {
+            for (int i = 0; i < this.Rows.Count; i++)
+            {
+                DataRowView view = this.Rows[i].IsNewRow ? null : this.Rows[i].DataBoundItem as DataRowView;
+                if (view != null && view.Row == row)
+                {
+                    return i;
+                }
+            }
+            return -1;
         }
 
         /// <summary>
@@ -229,7 +279,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
-            if (!this._fillingDefaults && this._addedRow != null)
+            if (!this._fillingDefaults && this._addedRow != null && e.RowIndex >= 0 && e.RowIndex == this.IndexOfRow(this._addedRow))
             {
                 this._addedRowEdited = true;
             }
@@ -246,6 +296,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 this.ValidateRow(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex);
             }
+            this.EndAddedRow();
             base.OnLeave(e);
         }
 
@@ -276,8 +327,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             if (this._addedRow != null && !this._addedRowEdited)
             {
-                this._addedRow.CancelEdit();
-                this._addedRow = null;
+                this.EndAddedRow();
                 return;
             }
             if (rowIndex < 0 || rowIndex >= this.Rows.Count || this.Rows[rowIndex].IsNewRow)
@@ -294,22 +344,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 把追加中的行确定到数据源
+        /// 结束追加中的行：未输入时从数据源中删除
         /// </summary>
         private void EndAddedRow()
         {
-            if (this._addedRow != null)
+            DataRow row = this._addedRow;
+            this._addedRow = null;
+            if (row != null && !this._addedRowEdited && row.RowState == DataRowState.Added)
             {
-                DataRowView row = this._addedRow;
-                this._addedRow = null;
-                if (this._addedRowEdited)
-                {
-                    row.EndEdit();
-                }
-                else
-                {
-                    row.CancelEdit();
-                }
+                row.Delete();
             }
         }
         #endregion
