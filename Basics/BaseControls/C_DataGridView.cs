@@ -287,7 +287,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 离开表格时进行当前行的验证
+        /// 离开表格时进行当前行的验证，并确定行的编辑
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
@@ -297,6 +297,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 this.ValidateRow(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex);
             }
             this.EndAddedRow();
+            if (this.BoundView != null)
+            {
+                ((CurrencyManager)this.BindingContext[this.DataSource, this.DataMember]).EndCurrentEdit();
+            }
             base.OnLeave(e);
         }
 

@@ -1,0 +1,103 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client.SystemModule;
+using Brisalin.LANLEVO.PRD.WCF.Proxys;
+using Xunit;
+using static SystemModule.Tests.UiDriver;
+
+namespace SystemModule.Tests
+{
+    /// <summary>
+    /// 功能权限（F_MST_0203）、范围权限（F_MST_0204）、范围的用户（F_MST_0207）
+    /// </summary>
+    public class RightsTests
+    {
+        private static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        [Fact]
+        public void FunctionRightsSavedAndAppliedAtNextSignIn()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0203 form = Show(new F_MST_0203(2, "U001"));
+                DataGridView grid = Get<DataGridView>(form, "dgvFunction");
+                int add = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["FunctionName"].Value == "组织机构-新建").Index;
+                Assert.Equal(0, grid.Rows[add].Cells["RightFlag"].Value);
+                ClickCell(grid, add, "RightFlag");
+                LeaveGrid(grid);
+                ui.Answers.Enqueue(DialogResult.Cancel);
+                form.Close();
+                Pump();
+                Assert.True(form.Visible);
+                Click(form, "btnSave");
+                Assert.Equal("功能权限保存成功。", ui.Messages.Last());
+
+                Program.SignIn("U001");
+                F_MST_0101 organization = Show(F_MST_0101.Instance);
+                Assert.True(Get<ToolStripItem>(organization, "tsbtnAdd").Visible);
+                Assert.False(Get<ToolStripItem>(organization, "tsbtnEdit").Visible);
+            }
+        }
+
+        [Fact]
+        public void ScopeRightsTickSaveAndUnrestricted()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0204 form = Show(new F_MST_0204(2, "U001"));
+                TreeView tree = Get<TreeView>(form, "tvwOrganization");
+                tree.ExpandAll();
+                Click(form, "btnOrganizationCollapse");
+                Assert.False(tree.Nodes[0].IsExpanded);
+                TreeNode node = tree.Nodes.Find("001001", true).FirstOrDefault() ?? tree.Nodes[0].Nodes[0];
+                node.Checked = true;
+                Pump();
+                Get<CheckBox>(form, "chkViewThermometerFunctionCodeAll").Checked = true;
+                DataGridView users = Get<DataGridView>(form, "dgvUser");
+                ClickCell(users, 0, users.Columns[0].Name);
+                LeaveGrid(users);
+                Click(form, "btnSave");
+                Assert.Equal("修改用户范围权限保存成功。", ui.Messages.Last());
+
+                DataSet saved = SystemModuleProxy.Service.GetUserRightData(2);
+                Assert.Equal(1, saved.Tables[1].Select("PurviewID = " + node.Tag)[0]["RightFlag"]);
+                Assert.Equal(1, saved.Tables[3].Rows[0]["RightFlag"]);
+                Assert.Equal(11, saved.Tables[13].Rows.Cast<DataRow>().Single()["PurviewType"]);
+            }
+        }
+
+        [Fact]
+        public void UsersPerScopeItemAddRemoveAndSave()
+        {
+            using (var ui = new UiDriver())
+            {
+                SystemModuleProxy.Service.SaveUserRight(SystemModuleProxy.Service.GetUserRightData(-2), 3);
+                DataTable grant = SystemModuleProxy.Service.GetFunctionUserPurviewList().Tables[0].Clone();
+                grant.Rows.Add(3, "U002", "李四", "烧成车间", 2, 2, 1);
+                SystemModuleProxy.Service.SaveUserRightList(grant);
+
+                F_MST_0207 form = Show(new F_MST_0207());
+                TreeView tree = Get<TreeView>(form, "tvwOrganization");
+                tree.SelectedNode = tree.Nodes.Find("001001", true).FirstOrDefault() ?? tree.Nodes[0].Nodes[0];
+                Pump();
+                DataGridView grid = Get<DataGridView>(form, "dgvFunctionUsers");
+                Assert.Equal(new[] { "U002" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells["UserCode1"].Value));
+
+                object purviewID = tree.SelectedNode.Tag;
+                EditCell(grid, -1, "UserCode1", "U001");
+                typeof(DataGridView).GetMethod("OnUserDeletingRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewRowCancelEventArgs(grid.Rows[0]) });
+                LeaveGrid(grid);
+                Click(form, "btnSave");
+                DataTable granted = SystemModuleProxy.Service.GetFunctionUserPurviewList().Tables[0];
+                Assert.Equal(new object[] { 2 }, granted.Select("PURVIEWTYPE = 2 AND Purviewid = " + purviewID).Select(r => r["UserID"]));
+            }
+        }
+    }
+}
