@@ -56,6 +56,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private bool _addedRowEdited;
         private bool _fillingDefaults;
         private bool _validatingRow;
+        private Point? _movingTo;
 
         #region 设计器设定的属性
         public bool AllowUserToModifyRows { get; set; }
@@ -178,6 +179,28 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// 用户从其他行移到新行时，在数据源中追加一行（CurrencyManager.AddNew）并移到该行，再请求默认值
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            Point target = new Point(columnIndex, rowIndex);
+            if (this._movingTo == target)
+            {
+                return false;
+            }
+            Point? moving = this._movingTo;
+            this._movingTo = target;
+            try
+            {
+                return this.MoveCurrentCellCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            finally
+            {
+                this._movingTo = moving;
+            }
+        }
+
+        /// <summary>
+        /// 当前单元格的移动（移动到同一单元格的途中再次移动时不进行）
+        /// </summary>
+        private bool MoveCurrentCellCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             DataGridViewCell current = this.CurrentCell;
             if (current == null || current.RowIndex == rowIndex)
