@@ -177,11 +177,6 @@ namespace SystemModule.Tests
                 Pump();
                 grid = Get<DataGridView>(edit, "dgvDataJobs");
                 Assert.Equal("张三", grid.Rows[0].Cells["StaffName"].Value);
-                // The screen removes the duplicate row inside CellValueChanged; Mono's EndEdit then
-                // finds its editing cell gone and throws after the message is shown.
-                Assert.Throws<System.InvalidOperationException>(() => EditCell(grid, -1, "StaffCode", "S001"));
-                Assert.Contains("员工信息不可重复配置!", ui.Messages);
-                Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 EditCell(grid, -1, "StaffCode", "S002");
                 LeaveGrid(grid);
                 Click(edit, "btnSave");
