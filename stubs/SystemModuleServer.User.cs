@@ -208,12 +208,16 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <summary>
         /// 用户关联的员工按送来的表（删除的行除外）替换
         /// </summary>
-        /// <returns>1：成功</returns>
+        /// <returns>1：成功，0：同一员工关联了两次</returns>
         public int AddUserStaff(int userId, DataTable staffTable)
         {
             var rows = staffTable.AsEnumerable()
                 .Where(r => r.RowState != DataRowState.Deleted && r["StaffID"] != DBNull.Value && Convert.ToString(r["StaffID"]) != string.Empty)
                 .Select(r => new object[] { userId, r["UserJobsID"], r["StaffID"] }).ToList();
+            if (rows.Select(r => Convert.ToString(r[2])).Distinct().Count() < rows.Count)
+            {
+                return 0;
+            }
             this._data.ReplaceRows("UserStaff", "UserID = " + userId, rows);
             return 1;
         }

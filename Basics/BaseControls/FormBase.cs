@@ -44,15 +44,23 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// <returns>方法的返回值</returns>
         public object DoAsync(BaseAsyncMethod method)
         {
-            Cursor cursor = this.Cursor;
-            this.Cursor = Cursors.WaitCursor;
+            return Run(this, () => method());
+        }
+
+        /// <summary>
+        /// 执行方法，期间在控件上显示等待光标（DockPanelBase也使用）
+        /// </summary>
+        internal static object Run(Control control, Func<object> method)
+        {
+            Cursor cursor = control.Cursor;
+            control.Cursor = Cursors.WaitCursor;
             try
             {
                 return method();
             }
             finally
             {
-                this.Cursor = cursor;
+                control.Cursor = cursor;
             }
         }
         #endregion

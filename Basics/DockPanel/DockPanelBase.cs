@@ -1,5 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 
 namespace Brisalin.LANLEVO.PRD.Basics.DockPanel
 {
@@ -28,16 +29,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.DockPanel
         /// <returns>方法的返回值</returns>
         public object DoAsync(AsyncMethod method)
         {
-            Cursor cursor = this.Cursor;
-            this.Cursor = Cursors.WaitCursor;
-            try
-            {
-                return method();
-            }
-            finally
-            {
-                this.Cursor = cursor;
-            }
+            return FormBase.Run(this, () => method());
         }
         #endregion
     }
