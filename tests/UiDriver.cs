@@ -128,6 +128,11 @@ namespace SystemModule.Tests
             grid.CurrentCell = grid.Rows[row < 0 ? grid.NewRowIndex : row].Cells[column];
             Pump();
             grid.BeginEdit(true);
+            Pump();
+            if (!grid.IsCurrentCellInEditMode)
+            {
+                grid.BeginEdit(true);
+            }
             if (grid.EditingControl is ComboBox combo)
             {
                 combo.SelectedIndex = Enumerable.Range(0, combo.Items.Count).First(i => combo.GetItemText(combo.Items[i]) == text);

@@ -57,6 +57,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private bool _fillingDefaults;
         private bool _validatingRow;
         private Point? _movingTo;
+        private bool _addPending;
 
         #region 设计器设定的属性
         public bool AllowUserToModifyRows { get; set; }
@@ -198,7 +199,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 当前单元格的移动（移动到同一单元格的途中再次移动时不进行）
+        /// 当前单元格的移动（移动到同一单元格的途中再次移动时不进行）；移到新行时改为追加一行
         /// </summary>
         private bool MoveCurrentCellCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
@@ -212,7 +213,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
-            return this.AddNewRow(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            this.PostAddNewRow(columnIndex);
+            return false;
         }
 
         /// <summary>
@@ -220,30 +222,46 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
-            if (this.BoundView != null && e.RowIndex == this.NewRowIndex && this._addedRow == null)
+            if (this.BoundView != null && e.RowIndex == this.NewRowIndex)
             {
                 e.Cancel = true;
-                int rowIndex = this.NewRowIndex;
-                this.CurrentCell = null;
-                if (this.AddNewRow(e.ColumnIndex, rowIndex, true, false, false))
-                {
-                    this.BeginEdit(true);
-                }
+                this.PostAddNewRow(e.ColumnIndex);
                 return;
             }
             base.OnCellBeginEdit(e);
         }
 
         /// <summary>
-        /// 在数据源中追加一行（CurrencyManager.AddNew），请求默认值后确定，移到该行
+        /// Mono处理完当前的鼠标、键盘操作后，追加一行并开始输入
         /// </summary>
-        private bool AddNewRow(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        private void PostAddNewRow(int columnIndex)
+        {
+            if (this._addPending)
+            {
+                return;
+            }
+            this._addPending = true;
+            this.BeginInvoke(new Action(() =>
+            {
+                this._addPending = false;
+                if (this.AddNewRow(columnIndex))
+                {
+                    this.BeginEdit(true);
+                }
+            }));
+        }
+
+        /// <summary>
+        /// 在数据源中追加一行（CurrencyManager.AddNew），请求默认值后确定，重新绑定后移到该行
+        /// </summary>
+        private bool AddNewRow(int columnIndex)
         {
             this.EndAddedRow();
             CurrencyManager manager = (CurrencyManager)this.BindingContext[this.DataSource, this.DataMember];
             manager.AddNew();
             DataRowView added = manager.Current as DataRowView;
-            if (added == null || rowIndex >= this.NewRowIndex || this.Rows[rowIndex].DataBoundItem != added)
+            int rowIndex = this.NewRowIndex - 1;
+            if (added == null || rowIndex < 0 || this.Rows[rowIndex].DataBoundItem != added)
             {
                 return false;
             }
@@ -266,10 +284,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 this._addedRow = null;
                 return false;
             }
-            if (this.CurrentCellAddress.Y != index || this.CurrentCellAddress.X != columnIndex)
-            {
-                base.SetCurrentCellAddressCore(columnIndex, index, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
-            }
+            this.CurrentCell = this.Rows[index].Cells[Math.Max(columnIndex, 0)];
             return true;
         }
 
