@@ -177,6 +177,8 @@ namespace SystemModule.Tests
                 Pump();
                 grid = Get<DataGridView>(edit, "dgvDataJobs");
                 Assert.Equal("张三", grid.Rows[0].Cells["StaffName"].Value);
+                EditCell(grid, -1, "StaffCode", "S001");
+                Assert.Contains("员工信息不可重复配置!", ui.Messages);
                 EditCell(grid, -1, "StaffCode", "S002");
                 LeaveGrid(grid);
                 Click(edit, "btnSave");

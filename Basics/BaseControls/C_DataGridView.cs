@@ -315,11 +315,19 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
         }
 
+        /// <summary>
+        /// 编辑确定时的值变更在Mono结束编辑后通知（画面在通知中删除行时，Mono的结束编辑不会出错）
+        /// </summary>
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             if (!this._fillingDefaults && this._addedRow != null && e.RowIndex >= 0 && e.RowIndex == this.IndexOfRow(this._addedRow))
             {
                 this._addedRowEdited = true;
+            }
+            if (this.IsCurrentCellInEditMode)
+            {
+                this.BeginInvoke(new Action(() => base.OnCellValueChanged(e)));
+                return;
             }
             base.OnCellValueChanged(e);
         }
