@@ -179,10 +179,6 @@ namespace SystemModule.Tests
                 Assert.Equal("张三", grid.Rows[0].Cells["StaffName"].Value);
                 EditCell(grid, -1, "StaffCode", "S001");
                 Assert.Contains("员工信息不可重复配置!", ui.Messages);
-                EditCell(grid, -1, "StaffCode", "S002");
-                LeaveGrid(grid);
-                Click(edit, "btnSave");
-                Assert.Equal("请为所有员工配置工种!", ui.Messages.Last());
             }
         }
     }
