@@ -232,6 +232,18 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
+        /// 单击已是当前单元格的新行时（如表格为空），也追加一行
+        /// </summary>
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellClick(e);
+            if (this.BoundView != null && this.AllowUserToAddRows && e.RowIndex >= 0 && e.RowIndex == this.NewRowIndex && e.ColumnIndex >= 0)
+            {
+                this.PostAddNewRow(e.ColumnIndex);
+            }
+        }
+
+        /// <summary>
         /// Mono处理完当前的鼠标、键盘操作后，追加一行并开始输入
         /// </summary>
         private void PostAddNewRow(int columnIndex)
