@@ -44,6 +44,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.AddScreen("F_MST_0412", "条码打印机(PDA用)", () => F_MST_0412.Instance.Show());
             this.AddScreen("F_MST_0413", "PLC参数", () => F_MST_0413.Instance.Show());
             this.AddScreen("F_MST_0414", "模具材料供应商", () => F_MST_0414.Instance.Show());
+            this.AddScreen("F_MST_0501", FormTitles.F_MST_0501, () => F_MST_0501.Instance.Show());
             this.AddScreen("F_MST_0601", FormTitles.F_MST_0601, () => F_MST_0601.Instance.Show());
             this.AddScreen("F_MST_0702", FormTitles.F_MST_0702_ADD, () => new F_MST_0702(FormMode.Add, 0).ShowDialog());
             this.AddScreen("F_MST_0801", FormTitles.F_MST_0801, () => F_MST_0801.Instance.Show());

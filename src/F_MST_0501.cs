@@ -9,8 +9,6 @@ using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
-using Brisalin.LANLEVO.PRD.Library.Common;
-using Brisalin.LANLEVO.PRD.Utility;
 using System.IO;
 
 namespace Brisalin.LANLEVO.PRD.Client.SystemModule

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
@@ -27,6 +28,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 { "MST0413/SetPLC", r => this.SaveAll(r, "PLC", "PLCID", "PLCName") },
                 { "MST0414/GetAllMouldMaterialSuppliers", r => this.GetAll("MouldMaterialSupplier") },
                 { "MST0414/SaveMouldMaterialSuppliers", r => this.SaveAll(r, "MouldMaterialSupplier", "SupplierID", "SupplierName") },
+                { "MST05/SetGoodsToProcedure", this.SetGoodsToProcedure },
             };
         }
 
@@ -50,6 +52,42 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             DataTable table = this._data["SysSetting"];
             return ServerData.ToDataSet(table, table.Select("SettingType = '" + settingType.Replace("'", "''") + "'"));
+        }
+
+        /// <summary>
+        /// 产品配置到工序（Type 1）或从工序撤销（Type 2）：工序为ProcedureIDs，未给出时为生产线ProductionLineID的全部工序，
+        /// 都未给出时为全部工序
+        /// </summary>
+        private ServiceResultEntity SetGoodsToProcedure(ClientRequestEntity request)
+        {
+            int type = Convert.ToInt32(request.Properties["Type"]);
+            var goodsIDs = Convert.ToString(request.Properties["GoodsIDs"]).Split(',').Where(id => id.Length > 0).Select(int.Parse).ToList();
+            object line = request.Properties.ContainsKey("ProductionLineID") ? request.Properties["ProductionLineID"] : null;
+            string procedureIDs = request.Properties.ContainsKey("ProcedureIDs") ? Convert.ToString(request.Properties["ProcedureIDs"]) : null;
+            var procedures = this._data["Procedure"].AsEnumerable().Where(r => r.Field<int>("ValueFlag") == 1
+                && (!string.IsNullOrWhiteSpace(procedureIDs) ? procedureIDs.Split(',').Contains(Convert.ToString(r["ProcedureID"]))
+                    : line == null || r["ProductionLineID"].Equals(line))).ToList();
+            DataTable table = this._data["GoodsProcedure"];
+            foreach (int goodsID in goodsIDs)
+            {
+                foreach (DataRow procedure in procedures)
+                {
+                    DataRow[] assigned = table.Select("GoodsID = " + goodsID + " AND ProcedureID = " + procedure["ProcedureID"]);
+                    if (type == 1 && assigned.Length == 0)
+                    {
+                        table.Rows.Add(goodsID, procedure["ProductionLineID"], procedure["ProcedureID"]);
+                    }
+                    else if (type == 2)
+                    {
+                        foreach (DataRow row in assigned)
+                        {
+                            row.Delete();
+                        }
+                    }
+                }
+            }
+            table.AcceptChanges();
+            return new ServiceResultEntity { Status = ServiceResultStatus.Success };
         }
 
         /// <summary>

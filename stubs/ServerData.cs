@@ -14,7 +14,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     public class ServerData
     {
         /// <summary>
-        /// 各表的列（“列名:int”为Int32，“列名:dec”为Decimal，“列名:date”为DateTime，其余为字符串）
+        /// 各表的列（“列名:int”为Int32，“列名:dec”为Decimal，“列名:date”为DateTime，“列名:bytes”为byte[]，其余为字符串）
         /// </summary>
         private static readonly string[] Schema =
         {
@@ -54,6 +54,12 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             "RptTProcedure:RptTProcedureID:int,RptProcedureID:int,ProcedureID:int",
             "Transfer:PTID:int,Name,LineID:int,DisplayNo:int,ValueFlag:int,Remarks,GroutingDateBegin:date",
             "TransferSetting:ID:int,PTID:int,PROCEDUREID:int,PERPROCEDUREID:int,OUTTECDEPID:int,INTECDEPID:int,DisplayNo:int",
+            "GoodsType:GoodsTypeID:int,GoodsTypeCode,GoodsTypeName,ValueFlag:int",
+            "Goods:GoodsID:int,GoodsCode,GoodsName,GoodsSpecification,GoodsModel,GoodsTypeID:int,GlazeTypeID:int,MudWeight:dec,GlazeWeight:dec,LusterwareWeight:dec,MouldWeight:dec,MouldCost:dec,ProductionCycle:dec,UnitPrice:dec,ScrapSumFlag,Goods_Line_Type,CeaseFlag:int,ValueFlag:int,StartingDate:date,PlateLimitNum:int,AutoLossCycle:int,DeliverLimitCycle:int,StandardGroutingNum:int,MouldOutputCount:int,ReservedDays:int,PackageNum,OutletDistance,MaterialCode,MaterialRemark,PrintCopies:int,WaterLabelCode,SeatCoverCode:int,MouldMaterialCode,Remarks,LogoID:int,AccountID:int,CreateTime:date,CreateUserID:int,UpdateTime:date,UpdateUserID:int,OPTimeStamp:date",
+            "GoodsImage:GoodsImageID:int,GoodsID:int,Thumbnail:bytes,Image:bytes,AccountID:int,ValueFlag:int,CreateTime:date,CreateUserID:int,UpdateTime:date,UpdateUserID:int,OPTimeStamp:date",
+            "GoodsSAP:GoodsID:int,LogoID:int,MaterialCode,MaterialRemark,WaterLabelCode",
+            "GoodsAttachment:GoodsAttachmentID:int,GoodsID:int,FileName,FileSize:int,FileData:bytes",
+            "GoodsProcedure:GoodsID:int,ProductionLineID:int,ProcedureID:int",
             "Thermometer:ThermometerID:int,BuildingNo,FloorNo,LocationCode,ThermometerCode,ManagerName,Remarks,ValueFlag:int,OPTimeStamp:date",
         };
 
@@ -75,7 +81,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 foreach (string column in parts[1].Split(','))
                 {
                     string[] c = column.Split(':');
-                    table.Columns.Add(c[0], c.Length == 1 ? typeof(string) : c[1] == "int" ? typeof(int) : c[1] == "date" ? typeof(DateTime) : typeof(decimal));
+                    table.Columns.Add(c[0], c.Length == 1 ? typeof(string) : c[1] == "int" ? typeof(int) : c[1] == "date" ? typeof(DateTime) : c[1] == "bytes" ? typeof(byte[]) : typeof(decimal));
                 }
             }
             using (var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("data.xml"))

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Client.SystemModule;
+using Brisalin.LANLEVO.PRD.WCF.Proxys;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -93,6 +94,15 @@ namespace SystemModule.Tests
                 form.Close();
             }
             this._timer.Stop();
+        }
+
+        /// <summary>
+        /// 服务器替身中的表（确认只写入的数据）
+        /// </summary>
+        public static System.Data.DataTable ServerTable(string name)
+        {
+            object data = SystemModuleProxy.Service.GetType().GetField("_data", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(SystemModuleProxy.Service);
+            return ((Brisalin.LANLEVO.PRD.Stubs.ServerData)data)[name];
         }
 
         /// <summary>

@@ -96,4 +96,38 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     public class C_DateTimePicker : DateTimePicker
     {
     }
+
+    /// <summary>
+    /// 列表下拉框（Text设为空时不选择任何项目）
+    /// </summary>
+    public class DKListBoxComboBox : ComboBox
+    {
+        private readonly ListBox _listBox = new ListBox();
+
+        /// <summary>
+        /// 非必须输入时的背景色
+        /// </summary>
+        public Color BackgroundColor { get; set; }
+
+        /// <summary>
+        /// 下拉的列表
+        /// </summary>
+        public ListBox ListBox
+        {
+            get { return this._listBox; }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                if (string.IsNullOrEmpty(value))
+                {
+                    this.SelectedIndex = -1;
+                }
+            }
+        }
+    }
 }

@@ -137,16 +137,16 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public decimal MinValue { get; set; } = decimal.MinValue;
 
         /// <summary>
-        /// 数值（空白时为0）
+        /// 数值（空白时为null）
         /// </summary>
-        public decimal DataValue
+        public decimal? DataValue
         {
             get
             {
                 decimal value;
-                return decimal.TryParse(this.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : 0;
+                return decimal.TryParse(this.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : (decimal?)null;
             }
-            set { this.Text = value.ToString(CultureInfo.InvariantCulture); }
+            set { this.Text = value.HasValue ? value.Value.ToString(CultureInfo.InvariantCulture) : string.Empty; }
         }
 
         protected override bool IsAllowedChar(char c)
@@ -187,7 +187,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             if (this.Text.Trim().Length > 0)
             {
-                decimal value = this.DataValue;
+                decimal value = this.DataValue ?? 0;
                 if (value > this.MaxValue)
                 {
                     this.DataValue = this.MaxValue;

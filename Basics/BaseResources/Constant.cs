@@ -29,4 +29,24 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant
         DuplicateKeyError = -103,
         IsNotEqNull = -103
     }
+
+    /// <summary>
+    /// 有无（1：有，0：无）
+    /// </summary>
+    public enum ValueFlag
+    {
+        NotHave = 0,
+        Have = 1
+    }
+
+    /// <summary>
+    /// 数据字典的类型
+    /// </summary>
+    public static class DictionaryType
+    {
+        /// <summary>
+        /// 釉料类别
+        /// </summary>
+        public const string GlazeType = "TPC001";
+    }
 }

@@ -25,6 +25,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_MST_0409 = "缺陷位置管理";
         public const string F_MST_0410 = "成型线类型管理";
         public const string F_MST_0411 = "缺陷类别管理";
+        public const string F_MST_0501 = "产品档案";
+        public const string F_MST_0502_ADD = "产品档案-新建";
+        public const string F_MST_0502_EDIT = "产品档案-编辑";
         public const string F_MST_0601 = "温湿度管理";
         public const string F_MST_0602_ADD = "温湿度-新建";
         public const string F_MST_0602_EDIT = "温湿度-编辑";

@@ -1,6 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.PRD.Basics.BaseControls;
+using Brisalin.LANLEVO.PRD.Client;
 
 namespace Brisalin.LANLEVO.PRD.Basics.DockPanel
 {

@@ -23,6 +23,14 @@ namespace Brisalin.LANLEVO.PRD.Client.CommonModule
         }
 
         /// <summary>
+        /// 数据字典的类型
+        /// </summary>
+        public static class DictionaryType
+        {
+            public const string GlazeTypeID = Basics.BaseResources.Constant.DictionaryType.GlazeType;
+        }
+
+        /// <summary>
         /// 服务的处理结果
         /// </summary>
         public static class ServiceResultStatus

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 
@@ -86,6 +87,24 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         int UpdateRptProcedure(RptProcedureEntity rptProcedure, DataSet procedures);
         DataSet GetTransferEditInfo(int ptid);
         int SaveTransfer(TecDepEntity transfer);
+        #endregion
+
+        #region 产品
+        DataSet GetGoodsTypeData();
+        DataSet SerachGoods(GoodsEntity goods);
+        DataTable GetDataDictionaryByType(string dictionaryType, int valueFlag);
+        DataSet GetLogoInfo();
+        DataSet getImageByGoodsId(int goodsId);
+        int AddGoods(GoodsEntity goods, List<GoodsImageEntity> images, List<GoodsAttachmentEntity> attachments);
+        int UpdateGoods(GoodsEntity goods, List<GoodsImageEntity> images, List<GoodsAttachmentEntity> attachments);
+        DataSet GetGoodsAttachment(int goodsId);
+        int AddGoodsAttachment(GoodsAttachmentEntity attachment);
+        int DeleteGoodsAttachment(int goodsAttachmentId);
+
+        /// <summary>
+        /// 按请求的NameSpace与Name执行服务器的处理（MST_Goods：产品的物料编码）
+        /// </summary>
+        ServiceResultEntity DoRequest(ClientRequestEntity request);
         #endregion
 
         #region 温湿度计

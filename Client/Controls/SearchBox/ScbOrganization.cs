@@ -49,4 +49,24 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchBox
         protected override string CodeColumn { get { return "UserCode"; } }
         protected override string NameColumn { get { return "UserName"; } }
     }
+
+    /// <summary>
+    /// 产品类别的检索框（正常的产品类别）
+    /// </summary>
+    public class ScbGoodsType : SearchBoxBase
+    {
+        /// <summary>
+        /// 是否只显示末级类别的名称
+        /// </summary>
+        public bool IsOnlyDisplayEnd { get; set; }
+
+        protected override DataTable GetCandidates()
+        {
+            return SystemModuleProxy.Service.GetGoodsTypeData().Tables[0];
+        }
+
+        protected override string IDColumn { get { return "GoodsTypeID"; } }
+        protected override string CodeColumn { get { return "GoodsTypeCode"; } }
+        protected override string NameColumn { get { return "GoodsTypeName"; } }
+    }
 }

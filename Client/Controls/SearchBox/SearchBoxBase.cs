@@ -44,9 +44,40 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchBox
         public string DisplayMember { get; set; }
 
         /// <summary>
-        /// 勾选的数据
+        /// 选中的项目（未选中时为null）
         /// </summary>
-        public object CheckedData { get; set; }
+        public DataRow SearchedItem { get; private set; }
+
+        /// <summary>
+        /// 勾选的数据（设定含ID列的表时，其第一行为选中的项目）
+        /// </summary>
+        public object CheckedData
+        {
+            get { return this._checkedData; }
+            set
+            {
+                this._checkedData = value;
+                DataTable table = value as DataTable;
+                if (table != null && table.Rows.Count > 0 && table.Columns.Contains(this.IDColumn))
+                {
+                    DataRow row = table.Rows[0];
+                    this.SearchedItem = row;
+                    this.SearchedPKMember = Convert.ToInt32(row[this.IDColumn]);
+                    this.SearchedValue = table.Columns.Contains(this.CodeColumn) ? row[this.CodeColumn] : null;
+                }
+            }
+        }
+
+        private object _checkedData;
+
+        /// <summary>
+        /// 显示的文本
+        /// </summary>
+        public override string Text
+        {
+            get { return this._text.Text; }
+            set { this._text.Text = value; }
+        }
 
         /// <summary>
         /// 是否只能从候补中选择（不能直接编辑）
@@ -107,6 +138,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchBox
             int id = found == null ? 0 : Convert.ToInt32(found[this.IDColumn]);
             bool changed = id != this.SearchedPKMember;
             this.SearchedPKMember = id;
+            this.SearchedItem = found;
             this.SearchedValue = found == null ? null : found[this.CodeColumn];
             this._text.Text = found == null ? string.Empty : Convert.ToString(found[this.ShownColumn]);
             if (changed && this.SearchedItemChanged != null)

@@ -66,6 +66,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
 
         public object DataSource { get; set; }
         public bool IsEnablePurview { get; set; }
+        public bool Ispurview { get; set; }
         public object ProductionLineIDS { get; set; }
         public object Purview { get; set; }
         public byte PurviewType { get; set; }

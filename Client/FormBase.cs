@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
+namespace Brisalin.LANLEVO.PRD.Client
 {
     /// <summary>
     /// 在界面线程上执行的方法（读取控件的值，并返回结果）
@@ -14,6 +14,20 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     /// </summary>
     public class FormBase : Form
     {
+        /// <summary>
+        /// 画面的底板（放入控件后显示）
+        /// </summary>
+        protected Panel pnlBack;
+
+        public FormBase()
+        {
+            this.pnlBack = new Panel();
+            this.pnlBack.Name = "pnlBack";
+            this.pnlBack.Visible = false;
+            this.pnlBack.ControlAdded += (sender, e) => this.pnlBack.Visible = true;
+            this.Controls.Add(this.pnlBack);
+        }
+
         #region 属性
         /// <summary>
         /// 是否保存窗体大小
