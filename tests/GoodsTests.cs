@@ -111,6 +111,35 @@ namespace SystemModule.Tests
         }
 
         [Fact]
+        public void EditorShowsDeletesAndViewsImages()
+        {
+            using (var ui = new UiDriver())
+            using (var bitmap = new Bitmap(40, 30))
+            using (var stream = new MemoryStream())
+            {
+                bitmap.Save(stream, ImageFormat.Jpeg);
+                System.DateTime now = System.DateTime.Now;
+                ServerTable("GoodsImage").Rows.Add(1, 1, stream.ToArray(), stream.ToArray(), 1, 1, now, 1, now, 1, now);
+                F_MST_0502 form = new F_MST_0502(FormMode.UpdateMode, 1);
+                form.Show();
+                Pump();
+                ListView pictures = Get<ListView>(form, "lvPic");
+                Assert.Equal(1, pictures.Items.Count);
+                pictures.Items[0].Selected = true;
+                ui.OnDialog(viewer =>
+                {
+                    Assert.Equal(new Size(40, 30), Get<PictureBox>(viewer, "picImage").Image.Size);
+                    viewer.Close();
+                });
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(pictures, new object[] { System.EventArgs.Empty });
+                Click(form, "btnDelete");
+                Assert.Equal(0, pictures.Items.Count);
+                Click(form, "btnSave");
+                Assert.Equal(0, SystemModuleProxy.Service.getImageByGoodsId(1).Tables[0].Rows.Count);
+            }
+        }
+
+        [Fact]
         public void EditWithoutSelectionWarns()
         {
             using (var ui = new UiDriver())
