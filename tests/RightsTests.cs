@@ -62,6 +62,10 @@ namespace SystemModule.Tests
                 DataGridView users = Get<DataGridView>(form, "dgvUser");
                 ClickCell(users, 0, users.Columns[0].Name);
                 LeaveGrid(users);
+                ui.Answers.Enqueue(DialogResult.Cancel);
+                form.Close();
+                Pump();
+                Assert.True(form.Visible);
                 Click(form, "btnSave");
                 Assert.Equal("修改用户范围权限保存成功。", ui.Messages.Last());
 
@@ -94,6 +98,10 @@ namespace SystemModule.Tests
                 typeof(DataGridView).GetMethod("OnUserDeletingRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(grid, new object[] { new DataGridViewRowCancelEventArgs(grid.Rows[0]) });
                 LeaveGrid(grid);
+                ui.Answers.Enqueue(DialogResult.Cancel);
+                form.Close();
+                Pump();
+                Assert.Equal("数据已被修改，是否保存？", ui.Messages.Last());
                 Click(form, "btnSave");
                 DataTable granted = SystemModuleProxy.Service.GetFunctionUserPurviewList().Tables[0];
                 Assert.Equal(new object[] { 2 }, granted.Select("PURVIEWTYPE = 2 AND Purviewid = " + purviewID).Select(r => r["UserID"]));

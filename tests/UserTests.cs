@@ -124,6 +124,7 @@ namespace SystemModule.Tests
                 ui.Answers.Enqueue(DialogResult.Yes);
                 Click(form, "tsbtnResetPassword");
                 Assert.Equal("确定要对该用户进行重置密码吗？", ui.Messages[ui.Messages.Count - 2]);
+                Assert.Equal("123456", ServerTable("SUser").Select("UserCode = 'U001'")[0]["Password"]);
             }
         }
 
