@@ -77,7 +77,7 @@ namespace SystemModule.Tests
 
                 var line = Get<dkproductionLineSearchBox>(form, "dkproductionLineSearchBox1");
                 line.Text = "一号线";
-                line.SearchLine();
+                line.Search();
                 Click(form, "btnSave");
                 Assert.Equal("请输入配置明细。", ui.Messages.Last());
 

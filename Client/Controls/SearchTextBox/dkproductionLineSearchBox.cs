@@ -11,42 +11,16 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
     /// <summary>
     /// 生产线的检索框：输入生产线的编码或名称（可从候补中选择），离开时确定生产线
     /// </summary>
-    public class dkproductionLineSearchBox : UserControl
+    public class dkproductionLineSearchBox : TitledSearchBox
     {
-        private readonly Label _title = new Label();
-        private readonly TextBox _text = new TextBox();
-
         public dkproductionLineSearchBox()
         {
-            this._title.AutoSize = true;
-            this._title.Location = new Point(0, 4);
-            this._text.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            this._text.AutoCompleteSource = AutoCompleteSource.CustomSource;
-            this._text.Validated += (sender, e) => this.SearchLine();
-            this._text.Enter += (sender, e) => this.LoadCandidates();
-            this.Controls.Add(this._text);
-            this.Controls.Add(this._title);
+            this.InputBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            this.InputBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            this.InputBox.Enter += (sender, e) => this.LoadCandidates();
         }
 
         #region 属性
-        /// <summary>
-        /// 标题
-        /// </summary>
-        public string Title
-        {
-            get { return this._title.Text; }
-            set { this._title.Text = value; this.OnResize(EventArgs.Empty); }
-        }
-
-        /// <summary>
-        /// 输入的文本
-        /// </summary>
-        public override string Text
-        {
-            get { return this._text.Text; }
-            set { this._text.Text = value; }
-        }
-
         /// <summary>
         /// 确定的生产线ID（未确定时为null）
         /// </summary>
@@ -60,8 +34,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
         /// </summary>
         public bool IsMustInput
         {
-            get { return this._text.BackColor == Basics.BaseControls.C_TextBox.MustInputColor; }
-            set { this._text.BackColor = value ? Basics.BaseControls.C_TextBox.MustInputColor : SystemColors.Window; }
+            get { return this.InputBox.BackColor == Basics.BaseControls.C_TextBox.MustInputColor; }
+            set { this.InputBox.BackColor = value ? Basics.BaseControls.C_TextBox.MustInputColor : SystemColors.Window; }
         }
 
         public object DataSource { get; set; }
@@ -72,13 +46,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
         public byte PurviewType { get; set; }
         public Color TxtGoodsTypeBackColor { get; set; }
         #endregion
-
-        protected override void OnResize(EventArgs e)
-        {
-            base.OnResize(e);
-            int left = this._title.PreferredWidth + 4;
-            this._text.SetBounds(left, 0, Math.Max(this.Width - left, 0), this.Height);
-        }
 
         /// <summary>
         /// 全部生产线（服务器的生产线表）
@@ -93,22 +60,22 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
         /// </summary>
         private void LoadCandidates()
         {
-            this._text.AutoCompleteCustomSource.Clear();
-            this._text.AutoCompleteCustomSource.AddRange(this.GetLines().AsEnumerable().Select(r => r.Field<string>("ProductionLineName")).ToArray());
+            this.InputBox.AutoCompleteCustomSource.Clear();
+            this.InputBox.AutoCompleteCustomSource.AddRange(this.GetLines().AsEnumerable().Select(r => r.Field<string>("ProductionLineName")).ToArray());
         }
 
         /// <summary>
         /// 按输入的编码或名称确定生产线；没有一致的生产线时清除
         /// </summary>
-        public void SearchLine()
+        public override void Search()
         {
-            string text = this._text.Text.Trim();
+            string text = this.InputBox.Text.Trim();
             DataRow line = text.Length == 0 ? null : this.GetLines().AsEnumerable()
                 .FirstOrDefault(r => r.Field<string>("ProductionLineCode") == text || r.Field<string>("ProductionLineName") == text);
             this.ProductionLineID = line == null ? (int?)null : line.Field<int>("ProductionLineID");
             this.ProductionLineCode = line == null ? string.Empty : line.Field<string>("ProductionLineCode");
             this.ProductionLineName = line == null ? string.Empty : line.Field<string>("ProductionLineName");
-            this._text.Text = this.ProductionLineName;
+            this.InputBox.Text = this.ProductionLineName;
         }
     }
 }
