@@ -345,6 +345,18 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
+        /// 失去焦点时重画当前单元格（当前行已被画面删除时，Mono的当前单元格已不在表格中，不重画）
+        /// </summary>
+        protected override void OnLostFocus(EventArgs e)
+        {
+            if (this.CurrentCell != null && this.CurrentCell.DataGridView != this)
+            {
+                return;
+            }
+            base.OnLostFocus(e);
+        }
+
+        /// <summary>
         /// 离开表格时进行当前行的验证，并确定行的编辑
         /// </summary>
         protected override void OnLeave(EventArgs e)
