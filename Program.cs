@@ -42,7 +42,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         }
 
         /// <summary>
-        /// 以指定的用户登录：从服务器取得用户与其功能权限
+        /// 以指定的用户登录：从服务器取得用户与其功能权限、范围权限
         /// </summary>
         /// <param name="userCode">用户编码</param>
         public static void SignIn(string userCode)
@@ -55,6 +55,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             entity.UserCode = Convert.ToString(user["UserCode"]);
             entity.UserName = Convert.ToString(user["UserName"]);
             entity.FunctionData = ds.Tables["Function"];
+            entity.UserRightData = SystemModuleProxy.Service.GetUserRightData(entity.UserID);
         }
     }
 }
