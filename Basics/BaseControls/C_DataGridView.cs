@@ -431,6 +431,31 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
         #endregion
 
+        #region 下拉框列
+        /// <summary>
+        /// 下拉框列按ValueMember找到的项目显示DisplayMember（Mono只显示值本身）
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            DataGridViewComboBoxColumn column = e.ColumnIndex < 0 || e.RowIndex < 0 ? null : this.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            DataTable items = column == null ? null : (column.DataSource as DataTable) ?? (column.DataSource as DataView)?.Table;
+            if (items == null || e.Value == null || e.Value == DBNull.Value || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
+            {
+                return;
+            }
+            foreach (DataRow item in items.Rows)
+            {
+                if (Convert.ToString(item[column.ValueMember]) == Convert.ToString(e.Value))
+                {
+                    e.Value = Convert.ToString(item[column.DisplayMember]);
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
+        }
+        #endregion
+
         #region 复选框列
         /// <summary>
         /// 复选框列的值不是bool时（如TrueValue为"1"的整数列），按TrueValue描画勾选状态
