@@ -330,6 +330,7 @@ namespace SystemModule.Tests
             {
                 F_MST_1101 form = Open(F_MST_1101.Instance);
                 DataGridView grid = Get<DataGridView>(form, "dgvTecDep");
+                Assert.Equal("开始工艺", grid.Rows[0].Cells["TypeFlag"].FormattedValue);
                 EditCell(grid, -1, "Name1", "施釉");
                 MoveTo(grid, 0);
                 Click(form, "btnSave");
