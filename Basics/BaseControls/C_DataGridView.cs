@@ -163,7 +163,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         public DataTable GetDataTable()
         {
-            return (this.DataSource as DataTable) ?? (this.DataSource as DataView)?.Table;
+            return TableOf(this.DataSource);
+        }
+
+        /// <summary>
+        /// 数据源（DataTable或DataView）的DataTable（其他数据源时为null）
+        /// </summary>
+        private static DataTable TableOf(object dataSource)
+        {
+            return (dataSource as DataTable) ?? (dataSource as DataView)?.Table;
         }
 
         #region 新行与行的验证
@@ -439,7 +447,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             base.OnCellFormatting(e);
             DataGridViewComboBoxColumn column = e.ColumnIndex < 0 || e.RowIndex < 0 ? null : this.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-            DataTable items = column == null ? null : (column.DataSource as DataTable) ?? (column.DataSource as DataView)?.Table;
+            DataTable items = column == null ? null : TableOf(column.DataSource);
             if (items == null || e.Value == null || e.Value == DBNull.Value || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
             {
                 return;
@@ -470,7 +478,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
             e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
             Rectangle box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
-            ControlPaint.DrawCheckBox(e.Graphics, box, ButtonState.Flat | (IsChecked(cell, cell.Value) ? ButtonState.Checked : ButtonState.Normal));
+            ControlPaint.DrawCheckBox(e.Graphics, box, ButtonState.Flat | (IsChecked(cell) ? ButtonState.Checked : ButtonState.Normal));
             e.Handled = true;
         }
 
@@ -482,7 +490,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             DataGridViewCheckBoxCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
             if (cell != null && !cell.ReadOnly && !(cell.Value is bool) && !(cell.Value is CheckState))
             {
-                bool isChecked = IsChecked(cell, cell.Value);
+                bool isChecked = IsChecked(cell);
                 this.EndEdit();
                 cell.Value = isChecked ? (cell.FalseValue ?? 0) : (cell.TrueValue ?? 1);
                 this.InvalidateCell(e.ColumnIndex, e.RowIndex);
@@ -491,11 +499,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 值是否表示勾选（与TrueValue按字符串比较；没有TrueValue时为1）
+        /// 单元格的值是否表示勾选（与TrueValue按字符串比较；没有TrueValue时为1）
         /// </summary>
-        private static bool IsChecked(DataGridViewCheckBoxCell cell, object value)
+        private static bool IsChecked(DataGridViewCheckBoxCell cell)
         {
-            return Convert.ToString(value) == Convert.ToString(cell.TrueValue ?? 1);
+            return Convert.ToString(cell.Value) == Convert.ToString(cell.TrueValue ?? 1);
         }
         #endregion
     }
