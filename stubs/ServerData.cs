@@ -118,6 +118,14 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             {
                 table.ImportRow(row);
             }
+            return ToDataSet(table);
+        }
+
+        /// <summary>
+        /// 把新建的表确定后放入新的DataSet返回
+        /// </summary>
+        public static DataSet ToDataSet(DataTable table)
+        {
             table.AcceptChanges();
             DataSet ds = new DataSet();
             ds.Tables.Add(table);

@@ -223,10 +223,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     result.Rows.Add(logo["LogoID"], logo["LogoName"], sap == null ? null : sap["MaterialCode"], sap == null ? null : sap["MaterialRemark"], sap == null ? null : sap["WaterLabelCode"], 1);
                 }
             }
-            DataSet ds = new DataSet();
-            ds.Tables.Add(result);
-            ds.AcceptChanges();
-            return new ServiceResultEntity { Status = ServiceResultStatus.Success, Data = ds };
+            return new ServiceResultEntity { Status = ServiceResultStatus.Success, Data = ServerData.ToDataSet(result) };
         }
         #endregion
 

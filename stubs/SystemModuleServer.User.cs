@@ -76,9 +76,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     && (string.IsNullOrEmpty(user.IsValueFlag) || Convert.ToString(r["ValueFlag"]) == user.IsValueFlag)
                     && (string.IsNullOrEmpty(user.IsLocked) || Convert.ToString(r["IsLocked"]) == user.IsLocked))
                 .OrderBy(r => r.Field<string>("UserCode"), StringComparer.Ordinal);
-            DataSet ds = new DataSet();
-            ds.Tables.Add(this.UserTable(users));
-            return ds;
+            return ServerData.ToDataSet(this.UserTable(users));
         }
 
         /// <summary>
@@ -86,9 +84,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         public DataSet GetUserRowData(int userID)
         {
-            DataSet ds = new DataSet();
-            ds.Tables.Add(this.UserTable(this._data["SUser"].Select("UserID = " + userID)));
-            return ds;
+            return ServerData.ToDataSet(this.UserTable(this._data["SUser"].Select("UserID = " + userID)));
         }
 
         /// <summary>
@@ -174,10 +170,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             {
                 result.Rows.Add(row["JobsID"], row["JobsCode"], row["JobsName"]);
             }
-            DataSet ds = new DataSet();
-            ds.Tables.Add(result);
-            ds.AcceptChanges();
-            return ds;
+            return ServerData.ToDataSet(result);
         }
 
         /// <summary>
@@ -199,10 +192,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     this._data.Lookup("Staff", "StaffID", row["StaffID"], "StaffCode"), this._data.Lookup("Staff", "StaffID", row["StaffID"], "StaffName"),
                     this._data.Lookup("Jobs", "JobsID", jobs, "JobsName"), row["StaffID"]);
             }
-            DataSet ds = new DataSet();
-            ds.Tables.Add(result);
-            ds.AcceptChanges();
-            return ds;
+            return ServerData.ToDataSet(result);
         }
 
         /// <summary>
@@ -333,10 +323,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     result.Rows.Add(row["UserID"], user["UserCode"], user["UserName"], user["OrganizationName"], row["PurviewID"], row["PurviewType"], DBNull.Value);
                 }
             }
-            DataSet ds = new DataSet();
-            ds.Tables.Add(result);
-            ds.AcceptChanges();
-            return ds;
+            return ServerData.ToDataSet(result);
         }
 
         /// <summary>
