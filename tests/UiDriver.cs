@@ -118,7 +118,7 @@ namespace SystemModule.Tests
         /// </summary>
         public static void Click(object form, string name)
         {
-            object control = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            object control = Get<object>(form, name);
             if (control is ToolStripItem item)
             {
                 item.PerformClick();
