@@ -31,8 +31,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
             this.AddScreen("F_MST_0101", FormTitles.F_MST_0101, () => F_MST_0101.Instance.Show());
             this.AddScreen("F_MST_0201", FormTitles.F_MST_0201, () => F_MST_0201.Instance.Show());
-            this.AddScreen("F_MST_0207", "用户范围权限管理", () => new F_MST_0207().ShowDialog());
-            this.AddScreen("F_MST_0211", FormTitles.F_MST_0211_ADD, () => new F_MST_0211(null, null).ShowDialog());
+            this.AddScreen("F_MST_0207", "用户范围权限管理", () => OpenDialog(new F_MST_0207()));
+            this.AddScreen("F_MST_0211", FormTitles.F_MST_0211_ADD, () => OpenDialog(new F_MST_0211(null, null)));
             this.AddScreen("F_MST_0302", FormTitles.F_MST_0302, () => F_MST_0302.Instance.Show());
             this.AddScreen("F_MST_0402", FormTitles.F_MST_0402, () => F_MST_0402.Instance.Show());
             this.AddScreen("F_MST_0403", FormTitles.F_MST_0403, () => F_MST_0403.Instance.Show());
@@ -46,14 +46,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.AddScreen("F_MST_0414", "模具材料供应商", () => F_MST_0414.Instance.Show());
             this.AddScreen("F_MST_0501", FormTitles.F_MST_0501, () => F_MST_0501.Instance.Show());
             this.AddScreen("F_MST_0601", FormTitles.F_MST_0601, () => F_MST_0601.Instance.Show());
-            this.AddScreen("F_MST_0702", FormTitles.F_MST_0702_ADD, () => new F_MST_0702(FormMode.Add, 0).ShowDialog());
+            this.AddScreen("F_MST_0702", FormTitles.F_MST_0702_ADD, () => OpenDialog(new F_MST_0702(FormMode.Add, 0)));
             this.AddScreen("F_MST_0801", FormTitles.F_MST_0801, () => F_MST_0801.Instance.Show());
             this.AddScreen("F_MST_0901", FormTitles.F_MST_0901, () => F_MST_0901.Instance.Show());
             this.AddScreen("F_MST_0902", FormTitles.F_MST_0902, () => F_MST_0902.Instance.Show());
             this.AddScreen("F_MST_1001", FormTitles.F_MST_1001, () => F_MST_1001.Instance.Show());
             this.AddScreen("F_MST_1002", FormTitles.F_MST_1002, () => F_MST_1002.Instance.Show());
             this.AddScreen("F_MST_1101", FormTitles.F_MST_1101, () => F_MST_1101.Instance.Show());
-            this.AddScreen("F_MST_1103", "新建工艺配置", () => new F_MST_1103(0).ShowDialog());
+            this.AddScreen("F_MST_1103", "新建工艺配置", () => OpenDialog(new F_MST_1103(0)));
         }
 
         /// <summary>
@@ -74,6 +74,17 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             item.Name = name;
             item.Click += (sender, e) => this.OpenScreen(name);
             this._screenMenu.DropDownItems.Add(item);
+        }
+
+        /// <summary>
+        /// 显示对话框，关闭后释放
+        /// </summary>
+        private static void OpenDialog(Form dialog)
+        {
+            using (dialog)
+            {
+                dialog.ShowDialog();
+            }
         }
 
         /// <summary>

@@ -52,6 +52,30 @@ namespace Brisalin.LANLEVO.PRD.Client
 
         #region 方法
         /// <summary>
+        /// 关闭时解除与所属窗体（提示框等）的关系：关闭后未释放的对话框被回收时，
+        /// Mono在终结器线程上解除这些关系并重新布局画面，访问已回收的字体而使程序结束
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            foreach (Form owned in this.OwnedForms)
+            {
+                this.RemoveOwnedForm(owned);
+            }
+        }
+
+        /// <summary>
+        /// 未释放而被回收时（终结器线程上）不进行窗体的释放处理，不访问所有者与字体
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        /// <summary>
         /// 执行服务调用，期间显示等待光标。
         /// </summary>
         /// <param name="method">调用的方法</param>

@@ -50,6 +50,7 @@ namespace SystemModule.Tests
 
         private void OnTick(object sender, EventArgs e)
         {
+            this._seen.RemoveWhere(form => !form.Visible);
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || this._seen.Contains(form))
