@@ -464,8 +464,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 int iRetern = (int)DoAsync(new BaseAsyncMethod(SaveDefectPositionData));
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
-                // On this path 2 means success and 1 a duplicate name; the close handler reads the
-                // same service result differently.
+                // On this path 2 means success and 1 a duplicate code, as in the close handler.
                 if (iRetern == 2)
                 {                    
                     MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "缺陷位置", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -476,7 +475,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 }
                 else if (iRetern == 1)
                 {
-                    MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "位置名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "缺陷位置编码"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                     return;
                 }

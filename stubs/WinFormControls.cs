@@ -111,12 +111,21 @@ namespace Brisalin.WinForm.Controls
         public bool ShowMustInputAlert { get; set; }
 
         /// <summary>
+        /// 选中项目的值（没有选中项目时为空字符串）
+        /// </summary>
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue ?? string.Empty; }
+            set { base.SelectedValue = value; }
+        }
+
+        /// <summary>
         /// 设定初始的选中项目
         /// </summary>
         public void InitValue(string text, object value)
         {
             this.SelectedValue = value;
-            if (this.SelectedValue == null)
+            if (base.SelectedValue == null)
             {
                 this.Text = text;
             }

@@ -62,7 +62,11 @@ namespace SystemModule.Tests
                 grid.CurrentCell = grid.Rows[0].Cells["GoodsCode"];
                 Pump();
                 Assert.Equal("SAP001", Get<DataGridView>(form, "dgvGoodsSap").Rows[0].Cells["lmaterialcode"].Value);
+                Get<ComboBox>(form, "ddlGlazeTypeID").SelectedIndex = 1;
+                Click(form, "btnSearch");
+                Assert.Empty(Codes(form));
                 Click(form, "btnClearCondition");
+                Assert.Equal("", Get<ComboBox>(form, "ddlGlazeTypeID").Text);
                 Get<ScbGoodsType>(form, "scbGoodsType").Search("02");
                 Click(form, "btnSearch");
                 Assert.Equal(new[] { "PN001" }, Codes(form));
@@ -79,6 +83,9 @@ namespace SystemModule.Tests
                 ui.OnDialog(dlg =>
                 {
                     FillNewGoods(dlg, "CT001", "MA009");
+                    Get<ComboBox>(dlg, "ddlGlazeTypeID").SelectedIndex = -1;
+                    Click(dlg, "btnSave");
+                    Get<ComboBox>(dlg, "ddlGlazeTypeID").SelectedIndex = 0;
                     Click(dlg, "btnSave");
                     Type(dlg, "txtGoodsCode", "CT002");
                     Type(dlg, "txtMaterialCode", "MA001");
@@ -92,7 +99,7 @@ namespace SystemModule.Tests
                     dlg.Close();
                 });
                 Click(form, "tsbtnAdd");
-                Assert.Equal(new[] { "产品编码已存在，不能重复。", "物料编码已存在，不能重复。", "产品档案保存成功。" }, ui.Messages.Take(3));
+                Assert.Equal(new[] { "请输入釉料类别。", "产品编码已存在，不能重复。", "物料编码已存在，不能重复。", "产品档案保存成功。" }, ui.Messages.Take(4));
                 DataRow saved = SystemModuleProxy.Service.SerachGoods(new GoodsEntity { GoodsCodeOnly = "CT002" }).Tables[0].Rows[0];
                 Assert.Equal(12, saved["StandardGroutingSum"]);
 

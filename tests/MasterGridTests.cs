@@ -186,7 +186,7 @@ namespace SystemModule.Tests
                 EditCell(grid, 3, "DefectPositionName", "边缘");
                 MoveTo(grid, 0);
                 Click(form, "btnSave");
-                Assert.Equal("位置名称已存在，不能重复。", ui.Messages.Last());
+                Assert.Equal("缺陷位置编码已存在，不能重复。", ui.Messages.Last());
 
                 EditCell(grid, 3, "DefectPositionCode", "P05");
                 MoveTo(grid, 0);

@@ -125,6 +125,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 base.Text = value;
                 if (string.IsNullOrEmpty(value))
                 {
+                    // 绑定数据源时，Mono把第一次的-1按数据源的当前位置改回，因此设定两次
+                    this.SelectedIndex = -1;
                     this.SelectedIndex = -1;
                 }
             }
