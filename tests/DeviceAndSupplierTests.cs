@@ -51,8 +51,8 @@ namespace SystemModule.Tests
                 DataGridView grid = Get<DataGridView>(form, "dgvPrinter");
                 EditCell(grid, -1, "PLCName", "旧PLC");
                 MoveTo(grid, 0);
-                Click(form, "btnSave");
-                Assert.Equal("请输入PLC名、IP、端口、描述。", ui.Messages.Last());
+                Assert.Equal(2, grid.CurrentCell.RowIndex);
+                Assert.Equal("请输入IP。", grid.Rows[2].ErrorText);
                 EditCell(grid, 2, "IP", "127.0.0.1");
                 EditCell(grid, 2, "Port", "505");
                 EditCell(grid, 2, "dec", "D400");

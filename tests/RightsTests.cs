@@ -95,8 +95,10 @@ namespace SystemModule.Tests
 
                 object purviewID = tree.SelectedNode.Tag;
                 EditCell(grid, -1, "UserCode1", "U001");
-                typeof(DataGridView).GetMethod("OnUserDeletingRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewRowCancelEventArgs(grid.Rows[0]) });
+                System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(-1, 0, false);
+                MouseClick(grid, new System.Drawing.Point(header.X + header.Width / 2, header.Y + header.Height / 2));
+                Press(form, Keys.Delete);
+                Assert.Equal(new[] { "U001" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells["UserCode1"].Value));
                 LeaveGrid(grid);
                 ui.Answers.Enqueue(DialogResult.Cancel);
                 form.Close();

@@ -157,33 +157,122 @@ namespace SystemModule.Tests
             Pump();
         }
 
-        /// <summary>
-        /// 单击表格中单元格的内容（如复选框）
-        /// </summary>
-        public static void ClickCell(DataGridView grid, int row, string column)
+        #region 鼠标与键盘（与Mono的消息循环相同的路径）
+        private const int WM_KEYDOWN = 0x100, WM_KEYUP = 0x101, WM_CHAR = 0x102, WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202, WM_LBUTTONDBLCLK = 0x203;
+
+        private static void Send(Control control, int msg, int wParam, int lParam)
         {
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-            Pump();
+            Message message = Message.Create(control.Handle, msg, (IntPtr)wParam, (IntPtr)lParam);
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { message });
         }
 
         /// <summary>
-        /// 移到另一行（触发行的验证）
+        /// 在控件上的位置单击（clicks为2时双击）
+        /// </summary>
+        public static void MouseClick(Control control, System.Drawing.Point at, int clicks = 1)
+        {
+            int position = (at.Y << 16) | at.X;
+            for (int i = 0; i < clicks; i++)
+            {
+                Send(control, i == 0 ? WM_LBUTTONDOWN : WM_LBUTTONDBLCLK, 1, position);
+                Pump();
+                Send(control, WM_LBUTTONUP, 0, position);
+                Pump();
+            }
+        }
+
+        /// <summary>
+        /// 单击表格的单元格的中央（复选框单元格时单击复选框）
+        /// </summary>
+        public static void ClickCell(DataGridView grid, int row, string column, int clicks = 1)
+        {
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            MouseClick(grid, new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2), clicks);
+        }
+
+        /// <summary>
+        /// 单击画面上的按钮等控件（焦点移到该控件）
+        /// </summary>
+        public static void ClickOn(object form, string name)
+        {
+            Control control = Get<Control>(form, name);
+            MouseClick(control, new System.Drawing.Point(control.Width / 2, control.Height / 2));
+        }
+
+        /// <summary>
+        /// 在有焦点的控件上按键（可以同时按Ctrl）：先进行预处理（对话框键等），未处理时送到该控件
+        /// </summary>
+        public static void Press(Form form, Keys key, char character = '\0')
+        {
+            object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            byte[] keyState = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(keyboard);
+            keyState[(int)Keys.ControlKey] = (byte)((key & Keys.Control) != 0 ? 0x80 : 0);
+            int code = (int)(key & Keys.KeyCode);
+            try
+            {
+                Control target = Focused(form) ?? form;
+                Message down = Message.Create(target.Handle, WM_KEYDOWN, (IntPtr)code, IntPtr.Zero);
+                if (target.PreProcessControlMessage(ref down) != PreProcessControlState.MessageProcessed)
+                {
+                    Send(target, WM_KEYDOWN, code, 0);
+                    if (character != '\0')
+                    {
+                        Send(Focused(form) ?? form, WM_CHAR, character, 0);
+                    }
+                }
+                Pump();
+                Send(Focused(form) ?? form, WM_KEYUP, code, 0);
+                Pump();
+            }
+            finally
+            {
+                keyState[(int)Keys.ControlKey] = 0;
+            }
+        }
+
+        /// <summary>
+        /// 键入文字（半角字母、数字）
+        /// </summary>
+        public static void TypeKeys(Form form, string text)
+        {
+            foreach (char c in text)
+            {
+                Press(form, char.IsDigit(c) ? Keys.D0 + (c - '0') : Keys.A + (char.ToUpperInvariant(c) - 'A'), c);
+            }
+        }
+
+        private static Control Focused(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child.Focused)
+                {
+                    return child;
+                }
+                Control focused = Focused(child);
+                if (focused != null)
+                {
+                    return focused;
+                }
+            }
+            return null;
+        }
+        #endregion
+
+        /// <summary>
+        /// 移到另一行（单击该行，触发行的验证）
         /// </summary>
         public static void MoveTo(DataGridView grid, int row)
         {
-            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible);
-            grid.CurrentCell = grid.Rows[row].Cells[column.Index];
-            Pump();
+            ClickCell(grid, row, grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Name);
         }
 
         /// <summary>
-        /// 焦点离开表格（如单击保存按钮时）
+        /// 焦点离开表格（移到下一个控件，如单击保存按钮时）
         /// </summary>
         public static void LeaveGrid(DataGridView grid)
         {
-            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { System.EventArgs.Empty });
+            grid.FindForm().SelectNextControl(grid, true, true, true, true);
             Pump();
         }
 

@@ -38,6 +38,29 @@ namespace SystemModule.Tests
         }
 
         [Fact]
+        public void DoubleClickEditsTheUserAndCtrlCCopiesTheCell()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0201 form = Open();
+                Click(form, "btnSearch");
+                DataGridView grid = Get<DataGridView>(form, "dgvUser");
+                ClickCell(grid, 1, "UserName");
+                Press(form, Keys.Control | Keys.C);
+                Assert.Equal("李四", Clipboard.GetText());
+                string edited = null;
+                ui.OnDialog(dlg =>
+                {
+                    edited = Get<Control>(dlg, "txtUserCode").Text;
+                    dlg.Close();
+                });
+                ClickCell(grid, 2, "UserName", 2);
+                Pump();
+                Assert.Equal("U003", edited);
+            }
+        }
+
+        [Fact]
         public void SearchByConditionsAndClear()
         {
             using (var ui = new UiDriver())
@@ -178,8 +201,13 @@ namespace SystemModule.Tests
                 Pump();
                 grid = Get<DataGridView>(edit, "dgvDataJobs");
                 Assert.Equal("张三", grid.Rows[0].Cells["StaffName"].Value);
-                EditCell(grid, -1, "StaffCode", "S001");
+                ClickCell(grid, grid.NewRowIndex, "StaffCode");
+                TypeKeys(edit, "S001");
+                Press(edit, Keys.Return);
                 Assert.Contains("员工信息不可重复配置!", ui.Messages);
+                ClickCell(grid, 0, "StaffCode");
+                Assert.Equal(new object[] { "S001" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["StaffCode"].Value));
+                Assert.True(edit.Visible);
             }
         }
     }

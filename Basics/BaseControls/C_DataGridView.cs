@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -58,6 +60,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private bool _validatingRow;
         private Point? _movingTo;
         private bool _addPending;
+        private DataGridViewRow _editedRow;
+        private object _editValue;
 
         #region 设计器设定的属性
         public bool AllowUserToModifyRows { get; set; }
@@ -108,7 +112,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 数值输入列只接受符合位数限制的输入；下拉框列的选择写入单元格
+        /// 数值输入列只接受符合位数限制的输入；下拉框选中单元格的值（Mono按数据源的当前位置选择），选择写入单元格
         /// </summary>
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
@@ -124,6 +128,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 if (this.CurrentCell.Value == null || this.CurrentCell.Value == DBNull.Value)
                 {
                     comboBox.SelectedIndex = -1;
+                }
+                else if (comboBox.DataSource != null)
+                {
+                    comboBox.SelectedValue = this.CurrentCell.Value;
                 }
                 comboBox.SelectedIndexChanged += this.ComboBox_SelectedIndexChanged;
             }
@@ -207,29 +215,79 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 当前单元格的移动（移动到同一单元格的途中再次移动时不进行）；移到新行时改为追加一行
+        /// 当前单元格的移动：移到其他行时先确定单元格的编辑，再进行行的验证，取消时不移动（与Windows的顺序相同）；
+        /// 移到新行时改为追加一行。Mono从表格中删除当前行途中的移动不进行这些处理
         /// </summary>
         private bool MoveCurrentCellCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             DataGridViewCell current = this.CurrentCell;
-            if (current == null || current.RowIndex == rowIndex)
+            if (current == null || rowIndex < 0 || current.RowIndex == rowIndex || this.IsRemovingRow)
             {
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
-            this.ValidateRow(current.ColumnIndex, current.RowIndex);
-            if (this.BoundView == null || !this.AllowUserToAddRows || rowIndex < 0 || rowIndex != this.NewRowIndex)
+            bool toNewRow = rowIndex == this.NewRowIndex;
+            DataRowView target = this.Rows[rowIndex].DataBoundItem as DataRowView;
+            if ((this.IsCurrentCellInEditMode && !this.EndEdit()) || !this.ValidateRow(current.ColumnIndex, current.RowIndex))
             {
-                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                this.KeepCurrentSelected();
+                return false;
             }
-            this.PostAddNewRow(columnIndex);
-            return false;
+            if (toNewRow && this.BoundView != null)
+            {
+                this.PostAddNewRow(columnIndex);
+                return false;
+            }
+            // 行的确定中离开表格的行（如筛选掉的行）使移动目标的行号变化
+            rowIndex = toNewRow ? this.NewRowIndex : target == null ? rowIndex : this.IndexOfRow(target.Row);
+            return rowIndex >= 0 && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
 
         /// <summary>
+        /// 数据源的行比表格的数据行少：行已被删除或离开筛选，Mono正在从表格中删除该行
+        /// </summary>
+        private bool IsRemovingRow
+        {
+            get
+            {
+                DataView view = this.BoundView;
+                return view != null && view.Count < this.Rows.Count - (this.NewRowIndex >= 0 ? 1 : 0);
+            }
+        }
+
+        /// <summary>
+        /// 移动被拒绝时，Mono处理完当前的操作后恢复当前单元格（行）的选择（Mono选择单击的行或清除选择）
+        /// </summary>
+        private void KeepCurrentSelected()
+        {
+            this.BeginInvoke(new Action(() =>
+            {
+                DataGridViewCell cell = this.CurrentCell;
+                if (cell != null && cell.DataGridView == this)
+                {
+                    this.ClearSelection();
+                    if (this.SelectionMode == DataGridViewSelectionMode.FullRowSelect)
+                    {
+                        cell.OwningRow.Selected = true;
+                    }
+                    else
+                    {
+                        cell.Selected = true;
+                    }
+                }
+            }));
+        }
+
+        /// <summary>
+        /// 值不是bool的复选框不进入Mono的编辑（Mono写入bool，由OnCellContentClick切换）；
         /// 当前单元格已在新行时（如表格为空），开始输入时追加一行
         /// </summary>
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
+            if (IsNonBoolCheckCell(this[e.ColumnIndex, e.RowIndex]))
+            {
+                e.Cancel = true;
+                return;
+            }
             if (this.BoundView != null && e.RowIndex == this.NewRowIndex)
             {
                 e.Cancel = true;
@@ -237,6 +295,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 return;
             }
             base.OnCellBeginEdit(e);
+            this._editValue = this[e.ColumnIndex, e.RowIndex].Value;
         }
 
         /// <summary>
@@ -245,7 +304,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         protected override void OnCellClick(DataGridViewCellEventArgs e)
         {
             base.OnCellClick(e);
-            if (this.BoundView != null && this.AllowUserToAddRows && e.RowIndex >= 0 && e.RowIndex == this.NewRowIndex && e.ColumnIndex >= 0)
+            if (this.BoundView != null && e.RowIndex >= 0 && e.RowIndex == this.NewRowIndex && e.RowIndex == this.CurrentCellAddress.Y && e.ColumnIndex >= 0)
             {
                 this.PostAddNewRow(e.ColumnIndex);
             }
@@ -336,13 +395,35 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
+        /// 当前行是否有未确定的变更：进入该行后编辑过单元格，或当前单元格正在编辑（与Windows相同；Mono只看当前单元格）
+        /// </summary>
+        public new bool IsCurrentRowDirty
+        {
+            get { return (this._editedRow != null && this._editedRow == this.CurrentRow) || this.IsCurrentCellDirty; }
+        }
+
+        /// <summary>
+        /// 编辑中的单元格的值未变时不通知（与Windows相同；Mono在确定未变更的值时也通知）；记录编辑过的行；
         /// 编辑确定时的值变更在Mono结束编辑后通知（画面在通知中删除行时，Mono的结束编辑不会出错）
         /// </summary>
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
+            if (this.IsCurrentCellInEditMode && e.ColumnIndex == this.CurrentCellAddress.X && e.RowIndex == this.CurrentCellAddress.Y)
+            {
+                object value = this[e.ColumnIndex, e.RowIndex].Value;
+                if (object.Equals(this._editValue, value))
+                {
+                    return;
+                }
+                this._editValue = value;
+            }
             if (!this._fillingDefaults && this._addedRow != null && e.RowIndex >= 0 && e.RowIndex == this.IndexOfRow(this._addedRow))
             {
                 this._addedRowEdited = true;
+            }
+            if (!this._fillingDefaults && e.RowIndex >= 0 && e.RowIndex == this.CurrentCellAddress.Y)
+            {
+                this._editedRow = this.Rows[e.RowIndex];
             }
             if (this.IsCurrentCellInEditMode)
             {
@@ -353,48 +434,50 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 失去焦点时重画当前单元格（当前行已被画面删除时，Mono的当前单元格已不在表格中，不重画）
+        /// 得到、失去焦点时重画当前单元格（当前行已被画面删除时，Mono的当前单元格已不在表格中，不重画）
         /// </summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            if (this.CurrentCell == null || this.CurrentCell.DataGridView == this)
+            {
+                base.OnGotFocus(e);
+            }
+        }
+
         protected override void OnLostFocus(EventArgs e)
         {
-            if (this.CurrentCell != null && this.CurrentCell.DataGridView != this)
+            if (this.CurrentCell == null || this.CurrentCell.DataGridView == this)
             {
-                return;
+                base.OnLostFocus(e);
             }
-            base.OnLostFocus(e);
         }
 
         /// <summary>
-        /// 离开表格时进行当前行的验证，并确定行的编辑
+        /// 焦点离开表格时确定编辑并进行当前行的验证，取消时焦点留在表格（与Windows相同）
         /// </summary>
-        protected override void OnLeave(EventArgs e)
+        protected override void OnValidating(CancelEventArgs e)
         {
-            this.EndEdit();
-            if (this.CurrentCell != null)
+            DataGridViewCell current = this.CurrentCell;
+            if (!this.EndEdit() || (current != null && current.DataGridView == this && !this.ValidateRow(current.ColumnIndex, current.RowIndex)))
             {
-                this.ValidateRow(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex);
+                e.Cancel = true;
             }
-            this.EndAddedRow();
-            if (this.BoundView != null)
-            {
-                ((CurrencyManager)this.BindingContext[this.DataSource, this.DataMember]).EndCurrentEdit();
-            }
-            base.OnLeave(e);
+            base.OnValidating(e);
         }
 
         /// <summary>
-        /// 行的验证（验证中再次发生的验证不进行）
+        /// 行的验证（验证中再次发生的验证不进行）；验证取消时为false
         /// </summary>
-        private void ValidateRow(int columnIndex, int rowIndex)
+        private bool ValidateRow(int columnIndex, int rowIndex)
         {
             if (this._validatingRow)
             {
-                return;
+                return true;
             }
             this._validatingRow = true;
             try
             {
-                this.ValidateRowCore(columnIndex, rowIndex);
+                return this.ValidateRowCore(columnIndex, rowIndex);
             }
             finally
             {
@@ -403,26 +486,36 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 未输入的追加行取消；其他行发生RowValidating，追加的行确定后发生RowValidated
+        /// 未输入的追加行取消（与Windows离开新行时相同，发生新行的RowValidated）；
+        /// 其他行发生RowValidating，通过后确定行的编辑（这时行可能离开筛选），再发生RowValidated
         /// </summary>
-        private void ValidateRowCore(int columnIndex, int rowIndex)
+        private bool ValidateRowCore(int columnIndex, int rowIndex)
         {
             if (this._addedRow != null && !this._addedRowEdited)
             {
                 this.EndAddedRow();
-                return;
+                this.OnRowValidated(new DataGridViewCellEventArgs(Math.Max(columnIndex, 0), this.NewRowIndex));
+                return true;
             }
             if (rowIndex < 0 || rowIndex >= this.Rows.Count || this.Rows[rowIndex].IsNewRow)
             {
-                return;
+                return true;
             }
             DataGridViewCellCancelEventArgs args = new DataGridViewCellCancelEventArgs(Math.Max(columnIndex, 0), rowIndex);
             this.OnRowValidating(args);
-            this.EndAddedRow();
-            if (!args.Cancel)
+            if (args.Cancel)
             {
-                this.OnRowValidated(new DataGridViewCellEventArgs(Math.Max(columnIndex, 0), rowIndex));
+                return false;
             }
+            this._addedRow = null;
+            this._editedRow = null;
+            DataRowView view = this.Rows[rowIndex].DataBoundItem as DataRowView;
+            if (view != null)
+            {
+                view.EndEdit();
+            }
+            this.OnRowValidated(new DataGridViewCellEventArgs(Math.Max(columnIndex, 0), rowIndex));
+            return true;
         }
 
         /// <summary>
@@ -435,6 +528,116 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             if (row != null && !this._addedRowEdited && row.RowState == DataRowState.Added)
             {
                 row.Delete();
+            }
+        }
+        #endregion
+
+        #region 删除行
+        /// <summary>
+        /// 行的集合（删除绑定数据的行时从数据源中删除）
+        /// </summary>
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new RowCollection(this);
+        }
+
+        /// <summary>
+        /// Delete键删除选中的行时，发生UserDeletingRow（可以取消）与UserDeletedRow（与Windows相同；Mono不发生）
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyData != Keys.Delete || !this.AllowUserToDeleteRows || this.SelectedRows.Count == 0)
+            {
+                return base.ProcessDataGridViewKey(e);
+            }
+            foreach (DataGridViewRow row in this.SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+            {
+                DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(row);
+                this.OnUserDeletingRow(args);
+                if (!args.Cancel)
+                {
+                    this.Rows.Remove(row);
+                    this.OnUserDeletedRow(new DataGridViewRowEventArgs(row));
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 行的集合：删除绑定数据的行时从数据源中删除，表格随之删除该行（与Windows相同；Mono只从表格中删除）
+        /// </summary>
+        private class RowCollection : DataGridViewRowCollection
+        {
+            public RowCollection(DataGridView dataGridView)
+                : base(dataGridView)
+            {
+            }
+
+            public override void Remove(DataGridViewRow dataGridViewRow)
+            {
+                DataRowView view = dataGridViewRow.IsNewRow ? null : dataGridViewRow.DataBoundItem as DataRowView;
+                if (view == null)
+                {
+                    base.Remove(dataGridViewRow);
+                    return;
+                }
+                view.Delete();
+            }
+        }
+        #endregion
+
+        #region 单元格的值的解析
+        /// <summary>
+        /// 文本与下拉框列使用与Windows相同地解析输入值的单元格
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            DataGridViewComboBoxCell combo = e.Column.CellTemplate as DataGridViewComboBoxCell;
+            if (e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
+            {
+                e.Column.CellTemplate = new TextBoxCell();
+            }
+            else if (combo != null && combo.GetType() == typeof(DataGridViewComboBoxCell))
+            {
+                e.Column.CellTemplate = new ComboBoxCell { DataSource = combo.DataSource, DisplayMember = combo.DisplayMember, ValueMember = combo.ValueMember };
+            }
+            base.OnColumnAdded(e);
+        }
+
+        /// <summary>
+        /// 空的输入（NullValue）为DataSourceNullValue（DBNull），与Windows相同（Mono按列的类型转换空字符串，数值列出错）
+        /// </summary>
+        private static bool IsNullInput(object formattedValue, DataGridViewCellStyle cellStyle)
+        {
+            return cellStyle != null && formattedValue is string && (string)formattedValue == Convert.ToString(cellStyle.NullValue);
+        }
+
+        /// <summary>
+        /// 文本单元格：空的输入为DBNull
+        /// </summary>
+        private class TextBoxCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                return IsNullInput(formattedValue, cellStyle) ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
+        /// <summary>
+        /// 下拉框单元格：显示的文字解析为对应项目的值（Mono把显示的文字作为值），空的输入为DBNull
+        /// </summary>
+        private class ComboBoxCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (IsNullInput(formattedValue, cellStyle))
+                {
+                    return cellStyle.DataSourceNullValue;
+                }
+                DataTable items = TableOf(this.DataSource);
+                DataRow item = items == null || string.IsNullOrEmpty(this.DisplayMember) || string.IsNullOrEmpty(this.ValueMember) ? null
+                    : items.AsEnumerable().FirstOrDefault(r => Convert.ToString(r[this.DisplayMember]) == Convert.ToString(formattedValue));
+                return item != null ? item[this.ValueMember] : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
         }
         #endregion
@@ -472,7 +675,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             base.OnCellPainting(e);
             DataGridViewCheckBoxCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
-            if (e.Handled || cell == null || cell.Value is bool || cell.Value is CheckState)
+            if (e.Handled || !IsNonBoolCheckCell(cell))
             {
                 return;
             }
@@ -483,19 +686,41 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 单击值不是bool的复选框时，在TrueValue与FalseValue之间切换
+        /// 单击值不是bool的复选框时，在TrueValue与FalseValue之间切换（画面的CellBeginEdit可以拒绝）。
+        /// 值写入行的编辑中，离开该行时确定（与Windows相同，筛选掉的行那时才离开表格）。
+        /// 抬起鼠标的单元格不是当前单元格时（移动被拒绝、行已离开等）不作为单击
         /// </summary>
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
-            DataGridViewCheckBoxCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
-            if (cell != null && !cell.ReadOnly && !(cell.Value is bool) && !(cell.Value is CheckState))
+            if (e.ColumnIndex != this.CurrentCellAddress.X || e.RowIndex != this.CurrentCellAddress.Y)
             {
-                bool isChecked = IsChecked(cell);
-                this.EndEdit();
-                cell.Value = isChecked ? (cell.FalseValue ?? 0) : (cell.TrueValue ?? 1);
-                this.InvalidateCell(e.ColumnIndex, e.RowIndex);
+                return;
+            }
+            DataGridViewCheckBoxCell cell = this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
+            if (IsNonBoolCheckCell(cell) && !cell.ReadOnly)
+            {
+                DataGridViewCellCancelEventArgs args = new DataGridViewCellCancelEventArgs(e.ColumnIndex, e.RowIndex);
+                base.OnCellBeginEdit(args);
+                if (!args.Cancel)
+                {
+                    DataRowView view = this.Rows[e.RowIndex].DataBoundItem as DataRowView;
+                    if (view != null)
+                    {
+                        view.BeginEdit();
+                    }
+                    cell.Value = IsChecked(cell) ? (cell.FalseValue ?? 0) : (cell.TrueValue ?? 1);
+                    this.InvalidateCell(e.ColumnIndex, e.RowIndex);
+                }
             }
             base.OnCellContentClick(e);
+        }
+
+        /// <summary>
+        /// 值不是bool的复选框单元格（如TrueValue为"1"的整数列）
+        /// </summary>
+        private static bool IsNonBoolCheckCell(DataGridViewCell cell)
+        {
+            return cell is DataGridViewCheckBoxCell && !(cell.Value is bool) && !(cell.Value is CheckState);
         }
 
         /// <summary>

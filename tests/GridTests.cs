@@ -1,0 +1,161 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client.SystemModule;
+using Brisalin.LANLEVO.PRD.WCF.Proxys;
+using Xunit;
+using static SystemModule.Tests.UiDriver;
+
+namespace SystemModule.Tests
+{
+    /// <summary>
+    /// 用户用鼠标和键盘操作表格（Mono上的表格：复选框、行的验证、新行、删除、画面删除的行、下拉框、数值）
+    /// </summary>
+    public class GridTests
+    {
+        private static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        private static int DataRows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+        }
+
+        [Fact]
+        public void UntickedRecordStaysStoppedAndIsSaved()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0410 form = Open(F_MST_0410.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDataGMouldType");
+                ClickOn(form, "chkDisplayDisabledData");
+                Assert.Equal(3, DataRows(grid));
+                ClickCell(grid, 0, "ValueFlag");
+                MoveTo(grid, 1);
+                Assert.Equal("0", Convert.ToString(grid.Rows[0].Cells["ValueFlag"].Value));
+                ClickOn(form, "btnSave");
+                Assert.Equal("成型线类型保存成功。", ui.Messages.Last());
+                Assert.Equal(0, SystemModuleProxy.Service.GetAllGMouldTypeInfo().Tables[0].Select("GMouldTypeCode = 'GM1'").Single()["ValueFlag"]);
+            }
+        }
+
+        [Fact]
+        public void StoppedRowsLeaveTheFilteredViewWhenLeft()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0410 form = Open(F_MST_0410.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDataGMouldType");
+                Assert.Equal(2, DataRows(grid));
+                ClickCell(grid, 1, "ValueFlag");
+                ClickCell(grid, 0, "ValueFlag");
+                Assert.Equal(1, DataRows(grid));
+                ClickOn(form, "btnSave");
+                Assert.Equal(0, DataRows(grid));
+                Assert.Equal("成型线类型保存成功。", ui.Messages.Last());
+                Assert.Empty(SystemModuleProxy.Service.GetAllGMouldTypeInfo().Tables[0].Select("ValueFlag = 1"));
+            }
+        }
+
+        [Fact]
+        public void LeavingARowWithAnEmptyRequiredFieldIsRefused()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0410 form = Open(F_MST_0410.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDataGMouldType");
+                ClickCell(grid, 0, "GMouldTypeName");
+                Press(form, Keys.F2);
+                Assert.True(grid.IsCurrentCellInEditMode);
+                for (int i = 0; i < 8; i++) Press(form, Keys.Back, '\b');
+                MoveTo(grid, 1);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                Assert.Equal("请输入成型线类型名称。", grid.Rows[0].ErrorText);
+                Assert.False(Get<Button>(form, "btnSave").Enabled);
+                TypeKeys(form, "X");
+                MoveTo(grid, 1);
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+            }
+        }
+        [Fact]
+        public void UntouchedNewRowGoesAway()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0409 form = Open(F_MST_0409.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDataDefectPosition");
+                ClickCell(grid, 2, "DefectPositionName");
+                Press(form, Keys.Return);
+                Assert.Equal(4, DataRows(grid));
+                Assert.Equal(3, grid.CurrentCell.RowIndex);
+                MoveTo(grid, 0);
+                Assert.Equal(3, DataRows(grid));
+                ClickCell(grid, grid.NewRowIndex, "DefectPositionCode");
+                Assert.Equal(4, DataRows(grid));
+                MoveTo(grid, 1);
+                Assert.Equal(3, DataRows(grid));
+                Assert.False(Get<Button>(form, "btnSave").Enabled);
+                form.Close();
+                Pump();
+                Assert.Empty(ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void ChosenComboValueStaysAfterReturn()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0407 form = Open(F_MST_0407.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDataDefect");
+                ClickCell(grid, grid.NewRowIndex, "DefectCode");
+                TypeKeys(form, "d09");
+                Press(form, Keys.Tab);
+                TypeKeys(form, "pao");
+                ClickCell(grid, 3, "DefectTypeID");
+                Press(form, Keys.F2);
+                Assert.True(grid.IsCurrentCellInEditMode);
+                ((ComboBox)grid.EditingControl).SelectedIndex = 1;
+                Press(form, Keys.Return);
+                Assert.Equal("尺寸缺陷", grid.Rows[3].Cells["DefectTypeID"].FormattedValue);
+                Assert.Equal(4, grid.CurrentCell.RowIndex);
+                MoveTo(grid, 0);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                Assert.Equal(4, DataRows(grid));
+                ClickOn(form, "btnSave");
+                Assert.Equal("产品缺陷管理保存成功。", ui.Messages.Last());
+                Assert.Equal(2, SystemModuleProxy.Service.GetAllDefectInfo().Tables[0].Select("DefectCode = 'D09'").Single()["DefectTypeID"]);
+            }
+        }
+
+        [Fact]
+        public void ClearedNumberReachesTheRequiredCheck()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0901 form = Open(F_MST_0901.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDefectFineData");
+                ClickCell(grid, 0, "DisplayNo");
+                Press(form, Keys.F2);
+                for (int i = 0; i < 3; i++)
+                {
+                    Press(form, Keys.Back, '\b');
+                }
+                MoveTo(grid, 1);
+                Assert.False(grid.IsCurrentCellInEditMode);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                Assert.Equal(DBNull.Value, grid.Rows[0].Cells["DisplayNo"].Value);
+                Assert.Equal("请输入显示顺序。", grid.Rows[0].ErrorText);
+                TypeKeys(form, "7");
+                MoveTo(grid, 1);
+                ClickOn(form, "btnSave");
+                Assert.Equal(7, SystemModuleProxy.Service.GetAllDefectFine().Tables[0].Rows[0]["DisplayNo"]);
+            }
+        }
+    }
+}
