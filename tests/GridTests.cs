@@ -52,9 +52,10 @@ namespace SystemModule.Tests
                 F_MST_0410 form = Open(F_MST_0410.Instance);
                 DataGridView grid = Get<DataGridView>(form, "dgvDataGMouldType");
                 Assert.Equal(2, DataRows(grid));
-                ClickCell(grid, 1, "ValueFlag");
                 ClickCell(grid, 0, "ValueFlag");
+                ClickCell(grid, 1, "ValueFlag");
                 Assert.Equal(1, DataRows(grid));
+                ClickCell(grid, 0, "ValueFlag");
                 ClickOn(form, "btnSave");
                 Assert.Equal(0, DataRows(grid));
                 Assert.Equal("成型线类型保存成功。", ui.Messages.Last());

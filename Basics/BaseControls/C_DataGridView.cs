@@ -197,6 +197,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
+            // Mono从表格中删除当前行途中的移动直接进行
+            if (this.IsRemovingRow)
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
             Point target = new Point(columnIndex, rowIndex);
             if (this._movingTo == target)
             {
@@ -216,12 +221,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         /// <summary>
         /// 当前单元格的移动：移到其他行时先确定单元格的编辑，再进行行的验证，取消时不移动（与Windows的顺序相同）；
-        /// 移到新行时改为追加一行。Mono从表格中删除当前行途中的移动不进行这些处理
+        /// 移到新行时改为追加一行
         /// </summary>
         private bool MoveCurrentCellCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             DataGridViewCell current = this.CurrentCell;
-            if (current == null || rowIndex < 0 || current.RowIndex == rowIndex || this.IsRemovingRow)
+            if (current == null || rowIndex < 0 || current.RowIndex == rowIndex)
             {
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
