@@ -639,10 +639,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 {
                     return cellStyle.DataSourceNullValue;
                 }
-                DataTable items = TableOf(this.DataSource);
-                DataRow item = items == null || string.IsNullOrEmpty(this.DisplayMember) || string.IsNullOrEmpty(this.ValueMember) ? null
-                    : items.AsEnumerable().FirstOrDefault(r => Convert.ToString(r[this.DisplayMember]) == Convert.ToString(formattedValue));
-                return item != null ? item[this.ValueMember] : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                return ItemMember(this.DataSource, this.DisplayMember, formattedValue, this.ValueMember)
+                    ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
         }
         #endregion
@@ -655,20 +653,26 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             base.OnCellFormatting(e);
             DataGridViewComboBoxColumn column = e.ColumnIndex < 0 || e.RowIndex < 0 ? null : this.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-            DataTable items = column == null ? null : TableOf(column.DataSource);
-            if (items == null || e.Value == null || e.Value == DBNull.Value || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
+            object display = column == null ? null : ItemMember(column.DataSource, column.ValueMember, e.Value, column.DisplayMember);
+            if (display != null)
             {
-                return;
+                e.Value = Convert.ToString(display);
+                e.FormattingApplied = true;
             }
-            foreach (DataRow item in items.Rows)
+        }
+
+        /// <summary>
+        /// 下拉框的数据源中keyMember列的文字与key相同的项目的valueMember列（没有时为null）
+        /// </summary>
+        private static object ItemMember(object dataSource, string keyMember, object key, string valueMember)
+        {
+            DataTable items = TableOf(dataSource);
+            if (items == null || key == null || key == DBNull.Value || string.IsNullOrEmpty(keyMember) || string.IsNullOrEmpty(valueMember))
             {
-                if (Convert.ToString(item[column.ValueMember]) == Convert.ToString(e.Value))
-                {
-                    e.Value = Convert.ToString(item[column.DisplayMember]);
-                    e.FormattingApplied = true;
-                    return;
-                }
+                return null;
             }
+            DataRow item = items.AsEnumerable().FirstOrDefault(r => Convert.ToString(r[keyMember]) == Convert.ToString(key));
+            return item == null ? null : item[valueMember];
         }
         #endregion
 
