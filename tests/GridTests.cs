@@ -14,13 +14,6 @@ namespace SystemModule.Tests
     /// </summary>
     public class GridTests
     {
-        private static T Open<T>(T form) where T : Form
-        {
-            form.Show();
-            Pump();
-            return form;
-        }
-
         private static int DataRows(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);

@@ -13,13 +13,6 @@ namespace SystemModule.Tests
     /// </summary>
     public class MasterGridTests
     {
-        private static T Open<T>(T form) where T : Form
-        {
-            form.Show();
-            Pump();
-            return form;
-        }
-
         private static string[] Column(DataGridView grid, string column)
         {
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => System.Convert.ToString(r.Cells[column].Value)).ToArray();

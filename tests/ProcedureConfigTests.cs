@@ -16,19 +16,12 @@ namespace SystemModule.Tests
     /// </summary>
     public class ProcedureConfigTests
     {
-        private static T Show<T>(T form) where T : Form
-        {
-            form.Show();
-            Pump();
-            return form;
-        }
-
         [Fact]
         public void ReportSourceAddFillsProceduresAndEditLoadsThem()
         {
             using (var ui = new UiDriver())
             {
-                F_MST_0702 add = Show(new F_MST_0702(FormMode.Add, 0));
+                F_MST_0702 add = Open(new F_MST_0702(FormMode.Add, 0));
                 Type(add, "txtRptProcedureCode", "R01");
                 Type(add, "txtRptProcedureName", "出窑合格率");
                 DataGridView source = Get<DataGridView>(add, "dgvRptSProcedure");
@@ -45,7 +38,7 @@ namespace SystemModule.Tests
 
                 DataRow saved = SystemModuleProxy.Service.GetRptProcedureModule(new RptProcedureEntity { RptProcedureCode = "r01" }).Tables[0].Rows[0];
                 int id = (int)saved["RptProcedureID"];
-                F_MST_0702 edit = Show(new F_MST_0702(FormMode.Modify, id));
+                F_MST_0702 edit = Open(new F_MST_0702(FormMode.Modify, id));
                 Assert.Equal("出窑合格率", Get<Control>(edit, "txtRptProcedureName").Text);
                 Assert.Equal("SC1", Get<DataGridView>(edit, "dgvRptSProcedure").Rows[0].Cells["ProcedureCode"].Value);
                 Type(edit, "txtRptProcedureName", "出窑一级品率");
@@ -54,7 +47,7 @@ namespace SystemModule.Tests
                 DataSet procedures = SystemModuleProxy.Service.GetRptProcedureIdByProcedureInfo(id);
                 Assert.Equal(new object[] { 3, 4 }, new[] { procedures.Tables[0].Rows[0]["ProcedureID"], procedures.Tables[1].Rows[0]["ProcedureID"] });
 
-                F_MST_0702 duplicate = Show(new F_MST_0702(FormMode.Add, 0));
+                F_MST_0702 duplicate = Open(new F_MST_0702(FormMode.Add, 0));
                 Type(duplicate, "txtRptProcedureCode", "r01");
                 Type(duplicate, "txtRptProcedureName", "重复");
                 int count = ui.Messages.Count;
@@ -69,7 +62,7 @@ namespace SystemModule.Tests
         {
             using (var ui = new UiDriver())
             {
-                F_MST_1103 form = Show(new F_MST_1103(0));
+                F_MST_1103 form = Open(new F_MST_1103(0));
                 Type(form, "txtName", "一号线标准工艺");
                 Type(form, "txtDisplayNo", "1");
                 Click(form, "btnSave");
@@ -100,13 +93,13 @@ namespace SystemModule.Tests
                 Assert.Equal("一号线", saved.Tables[0].Rows[0]["ProductionLineName"]);
                 Assert.Equal("施釉", saved.Tables[1].Rows[0]["InName"]);
 
-                F_MST_1103 edit = Show(new F_MST_1103(1));
+                F_MST_1103 edit = Open(new F_MST_1103(1));
                 Assert.Equal("一号线标准工艺", Get<Control>(edit, "txtName").Text);
                 Type(edit, "txtName", "一号线工艺");
                 Click(edit, "btnSave");
                 Assert.Equal("一号线工艺", SystemModuleProxy.Service.GetTransferEditInfo(1).Tables[0].Rows[0]["Name"]);
 
-                F_MST_1103 copy = Show(new F_MST_1103(-1));
+                F_MST_1103 copy = Open(new F_MST_1103(-1));
                 Type(copy, "txtName", "一号线工艺副本");
                 Click(copy, "btnSave");
                 Assert.Equal("1线施釉", SystemModuleProxy.Service.GetTransferEditInfo(2).Tables[1].Rows[0]["ProcedureName"]);

@@ -13,19 +13,12 @@ namespace SystemModule.Tests
     /// </summary>
     public class RightsTests
     {
-        private static T Show<T>(T form) where T : Form
-        {
-            form.Show();
-            Pump();
-            return form;
-        }
-
         [Fact]
         public void FunctionRightsSavedAndAppliedAtNextSignIn()
         {
             using (var ui = new UiDriver())
             {
-                F_MST_0203 form = Show(new F_MST_0203(2, "U001"));
+                F_MST_0203 form = Open(new F_MST_0203(2, "U001"));
                 DataGridView grid = Get<DataGridView>(form, "dgvFunction");
                 int add = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["FunctionName"].Value == "组织机构-新建").Index;
                 Assert.Equal(0, grid.Rows[add].Cells["RightFlag"].Value);
@@ -39,7 +32,7 @@ namespace SystemModule.Tests
                 Assert.Equal("功能权限保存成功。", ui.Messages.Last());
 
                 Program.SignIn("U001");
-                F_MST_0101 organization = Show(F_MST_0101.Instance);
+                F_MST_0101 organization = Open(F_MST_0101.Instance);
                 Assert.True(Get<ToolStripItem>(organization, "tsbtnAdd").Visible);
                 Assert.False(Get<ToolStripItem>(organization, "tsbtnEdit").Visible);
             }
@@ -50,7 +43,7 @@ namespace SystemModule.Tests
         {
             using (var ui = new UiDriver())
             {
-                F_MST_0204 form = Show(new F_MST_0204(2, "U001"));
+                F_MST_0204 form = Open(new F_MST_0204(2, "U001"));
                 TreeView tree = Get<TreeView>(form, "tvwOrganization");
                 tree.ExpandAll();
                 Click(form, "btnOrganizationCollapse");
@@ -86,7 +79,7 @@ namespace SystemModule.Tests
                 grant.Rows.Add(3, "U002", "李四", "烧成车间", 2, 2, 1);
                 SystemModuleProxy.Service.SaveUserRightList(grant);
 
-                F_MST_0207 form = Show(new F_MST_0207());
+                F_MST_0207 form = Open(new F_MST_0207());
                 TreeView tree = Get<TreeView>(form, "tvwOrganization");
                 tree.SelectedNode = tree.Nodes.Find("001001", true).FirstOrDefault() ?? tree.Nodes[0].Nodes[0];
                 Pump();

@@ -73,6 +73,16 @@ namespace SystemModule.Tests
         }
 
         /// <summary>
+        /// 显示画面
+        /// </summary>
+        public static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        /// <summary>
         /// 处理积压的界面消息
         /// </summary>
         public static void Pump()
