@@ -27,6 +27,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             Application.SetCompatibleTextRenderingDefault(false);
             Connect();
             SignIn(AdministratorCode);
+            Application.AddMessageFilter(new ClickFocus());
             Application.Run(new MainForm(args.Length > 0 ? args[0] : null));
         }
 
@@ -56,6 +57,29 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             entity.UserName = Convert.ToString(user["UserName"]);
             entity.FunctionData = ds.Tables["Function"];
             entity.UserRightData = SystemModuleProxy.Service.GetUserRightData(entity.UserID);
+        }
+
+        /// <summary>
+        /// 单击窗口时使该窗口取得键盘焦点。通常由窗口管理器完成；没有窗口管理器时（Xvfb），
+        /// Mono不激活用Show打开的画面，单击后的按键仍送到主画面
+        /// </summary>
+        private sealed class ClickFocus : IMessageFilter
+        {
+            private const int WM_LBUTTONDOWN = 0x0201;
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg == WM_LBUTTONDOWN)
+                {
+                    Control control = Control.FromHandle(m.HWnd);
+                    Form form = control == null ? null : control.FindForm();
+                    if (form != null && !form.ContainsFocus)
+                    {
+                        form.Focus();
+                    }
+                }
+                return false;
+            }
         }
     }
 }
