@@ -151,5 +151,89 @@ namespace SystemModule.Tests
                 Assert.Equal(7, SystemModuleProxy.Service.GetAllDefectFine().Tables[0].Rows[0]["DisplayNo"]);
             }
         }
+
+        [Fact]
+        public void ClickOnTheBlankRowAfterTheRowAboveWentAwaySelectsIt()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0901 form = Open(F_MST_0901.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDefectFineData");
+                ClickCell(grid, grid.NewRowIndex, "Remarks");
+                Assert.Equal(3, DataRows(grid));
+                ClickCell(grid, grid.NewRowIndex, "Remarks");
+                Assert.Equal(3, DataRows(grid));
+                Assert.Equal(2, grid.CurrentCell.RowIndex);
+            }
+        }
+
+        [Fact]
+        public void ComboOfARowShownAtOpeningListsTheTypes()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0407 form = Open(F_MST_0407.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDataDefect");
+                ClickCell(grid, 1, "DefectTypeID");
+                Press(form, Keys.F2);
+                ComboBox combo = (ComboBox)grid.EditingControl;
+                Assert.Equal(2, combo.Items.Count);
+                Assert.Equal(2, combo.SelectedValue);
+                combo.SelectedIndex = 0;
+                MoveTo(grid, 0);
+                ClickOn(form, "btnSave");
+                Assert.Equal("产品缺陷管理保存成功。", ui.Messages.Last());
+                Assert.Equal(1, SystemModuleProxy.Service.GetAllDefectInfo().Tables[0].Select("DefectCode = 'D02'").Single()["DefectTypeID"]);
+            }
+        }
+
+        [Fact]
+        public void EscapeUndoesARefusedRow()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0408 grades = Open(F_MST_0408.Instance);
+                DataGridView grid = Get<DataGridView>(grades, "dgvGoodsLevel");
+                ClickCell(grid, 2, "GoodsLevelName");
+                Press(grades, Keys.F2);
+                Press(grades, Keys.Back, '\b');
+                Press(grades, Keys.Back, '\b');
+                MoveTo(grid, 3);
+                Assert.Equal(2, grid.CurrentCell.RowIndex);
+                Press(grades, Keys.Escape);
+                Assert.Equal("次品", grid.Rows[2].Cells["GoodsLevelName"].Value);
+                MoveTo(grid, 3);
+                Assert.Equal(3, grid.CurrentCell.RowIndex);
+                grades.Close();
+
+                F_MST_0411 types = Open(F_MST_0411.Instance);
+                grid = Get<DataGridView>(types, "dgvDataDefect");
+                ClickCell(grid, grid.NewRowIndex, "displayno");
+                Press(types, Keys.A | Keys.Control);
+                TypeKeys(types, "5");
+                MoveTo(grid, 0);
+                Assert.Equal(2, grid.CurrentCell.RowIndex);
+                Press(types, Keys.Escape);
+                Assert.Equal(2, DataRows(grid));
+                MoveTo(grid, 0);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+            }
+        }
+
+        [Fact]
+        public void EditThatChangedNothingLeavesTheRowUnchanged()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0901 form = Open(F_MST_0901.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDefectFineData");
+                ClickCell(grid, 1, "DisplayNo", 2);
+                Assert.True(grid.IsCurrentCellInEditMode);
+                MoveTo(grid, 0);
+                ClickOn(form, "btnCancel");
+                Assert.Empty(ui.Messages);
+                Assert.False(form.Visible);
+            }
+        }
     }
 }

@@ -248,6 +248,44 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
+        /// 单击其他行的单元格时先移动（确定编辑与行的验证），再按单击的行现在的位置进行Mono的单击处理：
+        /// 验证中离开表格的行（未输入的追加行、筛选掉的行）使单击的行的行号变化（Mono按原来的行号继续处理，超出范围时出错）
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = this.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.Cell || this.CurrentCell == null || hit.RowIndex == this.CurrentCell.RowIndex)
+            {
+                base.OnMouseDown(e);
+                return;
+            }
+            if (!this.EndEdit())
+            {
+                return;
+            }
+            DataGridViewRow row = this.Rows[hit.RowIndex];
+            DataRowView item = row.IsNewRow ? null : row.DataBoundItem as DataRowView;
+            int top = this.GetRowDisplayRectangle(hit.RowIndex, false).Top;
+            this.SetCurrentCellAddressCore(hit.ColumnIndex, hit.RowIndex, false, true, true);
+            int rowIndex = row.IsNewRow ? this.NewRowIndex : item == null ? hit.RowIndex : this.IndexOfRow(item.Row);
+            if (rowIndex < 0)
+            {
+                return;
+            }
+            // Mono的单击处理中的移动已经进行（不再验证）
+            Point? moving = this._movingTo;
+            this._movingTo = new Point(hit.ColumnIndex, rowIndex);
+            try
+            {
+                base.OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y + this.GetRowDisplayRectangle(rowIndex, false).Top - top, e.Delta));
+            }
+            finally
+            {
+                this._movingTo = moving;
+            }
+        }
+
+        /// <summary>
         /// 数据源的行比表格的数据行少：行已被删除或离开筛选，Mono正在从表格中删除该行
         /// </summary>
         private bool IsRemovingRow
@@ -284,7 +322,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         /// <summary>
         /// 值不是bool的复选框不进入Mono的编辑（Mono写入bool，由OnCellContentClick切换）；
-        /// 当前单元格已在新行时（如表格为空），开始输入时追加一行
+        /// 当前单元格已在新行时（如表格为空），开始输入时追加一行；
+        /// 开始编辑时开始行的编辑，值写入行的编辑中，离开该行时确定、Esc时取消（与Windows相同；Mono直接写入数据行）
         /// </summary>
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
@@ -301,6 +340,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
             base.OnCellBeginEdit(e);
             this._editValue = this[e.ColumnIndex, e.RowIndex].Value;
+            DataRowView view = e.Cancel ? null : this.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (view != null)
+            {
+                view.BeginEdit();
+            }
         }
 
         /// <summary>
@@ -547,10 +591,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// Delete键删除选中的行时，发生UserDeletingRow（可以取消）与UserDeletedRow（与Windows相同；Mono不发生）
+        /// Delete键删除选中的行时，发生UserDeletingRow（可以取消）与UserDeletedRow（与Windows相同；Mono不发生）；
+        /// 不在编辑中时Esc取消当前行的变更（与Windows相同；Mono只取消单元格的编辑）
         /// </summary>
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
+            if (e.KeyData == Keys.Escape && !this.IsCurrentCellInEditMode && this.CancelRowEdit())
+            {
+                return true;
+            }
             if (e.KeyData != Keys.Delete || !this.AllowUserToDeleteRows || this.SelectedRows.Count == 0)
             {
                 return base.ProcessDataGridViewKey(e);
@@ -564,6 +613,30 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                     this.Rows.Remove(row);
                     this.OnUserDeletedRow(new DataGridViewRowEventArgs(row));
                 }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 取消当前行的变更：追加中的行从数据源中删除，其他行恢复原来的值；没有变更时为false
+        /// </summary>
+        private bool CancelRowEdit()
+        {
+            DataRowView view = this.CurrentRow == null ? null : this.CurrentRow.DataBoundItem as DataRowView;
+            if (view == null || (!this.IsCurrentRowDirty && view.Row != this._addedRow))
+            {
+                return false;
+            }
+            this._editedRow = null;
+            if (view.Row == this._addedRow)
+            {
+                this._addedRowEdited = false;
+                this.EndAddedRow();
+            }
+            else
+            {
+                view.CancelEdit();
+                this.InvalidateRow(this.CurrentRow.Index);
             }
             return true;
         }
@@ -618,10 +691,23 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 文本单元格：空的输入为DBNull
+        /// 编辑的确定中值未变时不写入（与Windows相同，行保持未变更；Mono总是写入数据源）
+        /// </summary>
+        private static bool IsUnchangedEdit(DataGridViewCell cell, object current, object value)
+        {
+            return cell.IsInEditMode && Convert.ToString(current) == Convert.ToString(value);
+        }
+
+        /// <summary>
+        /// 文本单元格：空的输入为DBNull，值未变的编辑不写入
         /// </summary>
         private class TextBoxCell : DataGridViewTextBoxCell
         {
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                return IsUnchangedEdit(this, this.GetValue(rowIndex), value) || base.SetValue(rowIndex, value);
+            }
+
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
                 return IsNullInput(formattedValue, cellStyle) ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
@@ -629,10 +715,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 下拉框单元格：显示的文字解析为对应项目的值（Mono把显示的文字作为值），空的输入为DBNull
+        /// 下拉框单元格：显示的文字解析为对应项目的值（Mono把显示的文字作为值），空的输入为DBNull，值未变的编辑不写入
         /// </summary>
         private class ComboBoxCell : DataGridViewComboBoxCell
         {
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                return IsUnchangedEdit(this, this.GetValue(rowIndex), value) || base.SetValue(rowIndex, value);
+            }
+
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
                 if (IsNullInput(formattedValue, cellStyle))
@@ -641,6 +732,21 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 }
                 return ItemMember(this.DataSource, this.DisplayMember, formattedValue, this.ValueMember)
                     ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            /// <summary>
+            /// 列设定数据源之前已有的单元格，编辑时使用列的项目（Windows设定列的数据源时也设定已有的单元格；Mono只设定新的单元格）
+            /// </summary>
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                DataGridViewComboBoxColumn column = this.OwningColumn as DataGridViewComboBoxColumn;
+                if (this.DataSource == null && column != null && column.DataSource != null)
+                {
+                    this.DataSource = column.DataSource;
+                    this.DisplayMember = column.DisplayMember;
+                    this.ValueMember = column.ValueMember;
+                }
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             }
         }
         #endregion
