@@ -451,14 +451,19 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 // Uses the bound row when there is one, and otherwise falls back to the grid's
                 // table by index.
                 DataRow rowNew = rowView != null ? rowView.Row : dtNew.Rows[e.Row.Index];
-                string Purviewid = rowNew["Purviewid"].ToString();
-                string PURVIEWTYPE = rowNew["PURVIEWTYPE"].ToString();
+                // A row typed in this visit holds only the user, so the scope comes from the
+                // current selection, which is also what the grid's rows were filtered by.
+                string Purviewid = _purviewID.ToString();
+                string PURVIEWTYPE = _purviewType.ToString();
                 string userID = rowNew["userID"].ToString();
                 // The matching master row is found by the same three keys used when adding. Delete
                 // marks it for removal in the save; a row added since the last load is dropped
-                // outright.
-                DataRow[] drsNew = _dtDataGird.Select("Purviewid='" + Purviewid + "' and UserID=" + userID + " and PURVIEWTYPE=" + PURVIEWTYPE);
-                drsNew[0].Delete();
+                // outright. A code that found no user added no master row.
+                DataRow[] drsNew = userID.Length == 0 ? new DataRow[0] : _dtDataGird.Select("Purviewid='" + Purviewid + "' and UserID=" + userID + " and PURVIEWTYPE=" + PURVIEWTYPE);
+                if (drsNew.Length > 0)
+                {
+                    drsNew[0].Delete();
+                }
                 btnSave.Enabled = true;
             }
         }

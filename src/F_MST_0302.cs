@@ -145,10 +145,10 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     DialogResult result = MessageBox.Show(Messages.MSG_CMN_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
                     {
-                        // Here any positive result counts as saved. btnSave_Click treats 2 as
-                        // success and 1 as a duplicate code.
+                        // The result is read as btnSave_Click reads it: 2 is success and 1 a
+                        // duplicate code.
                         int saveResult = (int)DoAsync(new BaseAsyncMethod(SaveKilnCarData));
-                        if (saveResult > 0)
+                        if (saveResult == 2)
                         {
                             btnSave.Enabled = false;
                             MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "窑车", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -156,6 +156,13 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                             // expanded state recorded earlier.
                             this.tvwkiln.SelectedNode = this.tvwkiln.SelectedNode;
                             this.SetTreeNodesStatus(tvwkiln.Nodes);
+                        }
+                        else if (saveResult == 1)
+                        {
+                            // A duplicate code keeps the kiln selected, so the edits stay in the
+                            // grid for correction as they do after the save button.
+                            MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "窑车编码"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            e.Cancel = true;
                         }
                         else
                             MessageBox.Show(string.Format(Messages.MSG_CMN_W001, "窑车", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

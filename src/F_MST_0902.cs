@@ -235,7 +235,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     DataGridViewRow th = dgvDefectFineData.Rows[e.RowIndex];
                     DataGridViewColumn tc = dgvDefectFineData.Columns[e.ColumnIndex];
 
-                    object val = th.Cells[tc.Name].Value;
+                    object val = th.Cells[tc.Name].EditedFormattedValue;
 
                     //缺陷扣除数
                     if ("DefectDeductionNum".Equals(tc.Name))

@@ -162,7 +162,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             row["MaterialRemark"] = goods.MaterialRemark;
             row["PrintCopies"] = goods.PrintCopies;
             row["WaterLabelCode"] = goods.WaterLabelCode;
-            row["SeatCoverCode"] = goods.SeatCoverCode;
+            row["SeatCoverCode"] = (object)goods.SeatCoverCode ?? DBNull.Value;
             row["MouldMaterialCode"] = goods.MouldMaterialCode;
             row["Remarks"] = goods.Remarks;
             row["LogoID"] = goods.LogoID;

@@ -102,6 +102,7 @@ namespace SystemModule.Tests
                 Assert.Equal(new[] { "请输入釉料类别。", "产品编码已存在，不能重复。", "物料编码已存在，不能重复。", "产品档案保存成功。" }, ui.Messages.Take(4));
                 DataRow saved = SystemModuleProxy.Service.SerachGoods(new GoodsEntity { GoodsCodeOnly = "CT002" }).Tables[0].Rows[0];
                 Assert.Equal(12, saved["StandardGroutingSum"]);
+                Assert.Equal(System.DBNull.Value, saved["SeatCoverCode"]);
 
                 DataGridView grid = Get<DataGridView>(form, "dgvGoods");
                 Click(form, "btnSearch");

@@ -54,6 +54,11 @@ namespace SystemModule.Tests
                 Pump();
                 Assert.Equal("数据已被修改，是否保存？", ui.Messages.Last());
                 Assert.Same(tree.Nodes[1], tree.SelectedNode);
+                ui.Answers.Enqueue(DialogResult.Yes);
+                tree.SelectedNode = tree.Nodes[0];
+                Pump();
+                Assert.Equal("窑车编码已存在，不能重复。", ui.Messages.Last());
+                Assert.Same(tree.Nodes[1], tree.SelectedNode);
             }
         }
 
@@ -284,6 +289,27 @@ namespace SystemModule.Tests
                 Click(form, "btnSave");
                 Assert.Equal("缺陷扣除数保存成功。", ui.Messages.Last());
                 Assert.Single(SystemModuleProxy.Service.GetAllDefectDeduction().Tables[0].Select("DefectDeductionNum = 2.5"));
+            }
+        }
+
+        [Fact]
+        public void DuplicateDeductionIsRefusedWhenTyped()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0902 form = Open(F_MST_0902.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDefectFineData");
+                ClickCell(grid, 0, "DefectDeductionNum");
+                Press(form, Keys.F2);
+                Press(form, Keys.A | Keys.Control);
+                TypeKeys(form, "1");
+                ClickCell(grid, 0, "DisplayNo");
+                Assert.Equal("DefectDeductionNum", grid.CurrentCell.OwningColumn.Name);
+                Assert.Equal("缺陷扣除数已存在，不能重复。", grid.Rows[0].ErrorText);
+                Press(form, Keys.A | Keys.Control);
+                TypeKeys(form, "2");
+                ClickCell(grid, 0, "DisplayNo");
+                Assert.Equal("DisplayNo", grid.CurrentCell.OwningColumn.Name);
             }
         }
 

@@ -102,5 +102,29 @@ namespace SystemModule.Tests
                 Assert.Equal(new object[] { 2 }, granted.Select("PURVIEWTYPE = 2 AND Purviewid = " + purviewID).Select(r => r["UserID"]));
             }
         }
+
+        [Fact]
+        public void UsersTypedInThisVisitGoAwayWithDeleteAndAreNotSaved()
+        {
+            using (var ui = new UiDriver())
+            {
+                int granted = SystemModuleProxy.Service.GetFunctionUserPurviewList().Tables[0].Rows.Count;
+                F_MST_0207 form = Open(new F_MST_0207());
+                TreeView tree = Get<TreeView>(form, "tvwOrganization");
+                tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                Pump();
+                DataGridView grid = Get<DataGridView>(form, "dgvFunctionUsers");
+                foreach (string code in new[] { "U003", "U999" })
+                {
+                    EditCell(grid, -1, "UserCode1", code);
+                    System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(-1, grid.NewRowIndex - 1, false);
+                    MouseClick(grid, new System.Drawing.Point(header.X + header.Width / 2, header.Y + header.Height / 2));
+                    Press(form, Keys.Delete);
+                    Assert.Equal(0, grid.NewRowIndex);
+                }
+                Click(form, "btnSave");
+                Assert.Equal(granted, SystemModuleProxy.Service.GetFunctionUserPurviewList().Tables[0].Rows.Count);
+            }
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.DataModels
         public int LogoID { get; set; }
         public decimal? MouldWeight { get; set; }
         public decimal? MouldCost { get; set; }
-        public int SeatCoverCode { get; set; }
+        public int? SeatCoverCode { get; set; }
         public string ScrapSumFlag { get; set; }
         public string GoodsLineType { get; set; }
         public string MouldMaterialCode { get; set; }
