@@ -88,8 +88,7 @@ namespace SystemModule.Tests
 
                 object purviewID = tree.SelectedNode.Tag;
                 EditCell(grid, -1, "UserCode1", "U001");
-                System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(-1, 0, false);
-                MouseClick(grid, new System.Drawing.Point(header.X + header.Width / 2, header.Y + header.Height / 2));
+                ClickRowHeader(grid, 0);
                 Press(form, Keys.Delete);
                 Assert.Equal(new[] { "U001" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells["UserCode1"].Value));
                 LeaveGrid(grid);
@@ -117,8 +116,7 @@ namespace SystemModule.Tests
                 foreach (string code in new[] { "U003", "U999" })
                 {
                     EditCell(grid, -1, "UserCode1", code);
-                    System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(-1, grid.NewRowIndex - 1, false);
-                    MouseClick(grid, new System.Drawing.Point(header.X + header.Width / 2, header.Y + header.Height / 2));
+                    ClickRowHeader(grid, grid.NewRowIndex - 1);
                     Press(form, Keys.Delete);
                     Assert.Equal(0, grid.NewRowIndex);
                 }

@@ -196,8 +196,20 @@ namespace SystemModule.Tests
         /// </summary>
         public static void ClickCell(DataGridView grid, int row, string column, int clicks = 1)
         {
-            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
-            MouseClick(grid, new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2), clicks);
+            ClickCenter(grid, grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false), clicks);
+        }
+
+        /// <summary>
+        /// 单击表格的行头（选中该行）
+        /// </summary>
+        public static void ClickRowHeader(DataGridView grid, int row)
+        {
+            ClickCenter(grid, grid.GetCellDisplayRectangle(-1, row, false), 1);
+        }
+
+        private static void ClickCenter(DataGridView grid, System.Drawing.Rectangle area, int clicks)
+        {
+            MouseClick(grid, new System.Drawing.Point(area.X + area.Width / 2, area.Y + area.Height / 2), clicks);
         }
 
         /// <summary>
