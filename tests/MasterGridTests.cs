@@ -1,4 +1,4 @@
-using System.Data;
+﻿using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Client.SystemModule;
@@ -247,11 +247,13 @@ namespace SystemModule.Tests
                 Assert.Equal(3, SystemModuleProxy.Service.GetAllLogoInfo().Tables[0].Select("LogoCode = 'L04'").Single()["DisplayNo"]);
                 Assert.True(grid.Rows[2].Cells["LogoCode"].ReadOnly);
 
+                ClickCell(grid, 2, "ValueFlag");
                 ClickCell(grid, 1, "isdefault");
                 MoveTo(grid, 0);
                 Click(form, "btnSave");
                 DataTable saved = SystemModuleProxy.Service.GetAllLogoInfo().Tables[0];
                 Assert.Equal(new[] { "L02" }, saved.Select("IsDefault = 1").Select(r => (string)r["LogoCode"]));
+                Assert.Equal(0, saved.Select("LogoCode = 'L04'").Single()["ValueFlag"]);
             }
         }
 

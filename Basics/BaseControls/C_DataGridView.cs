@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -666,11 +666,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         #region 单元格的值的解析
         /// <summary>
-        /// 文本与下拉框列使用与Windows相同地解析输入值的单元格
+        /// 文本、下拉框与复选框列使用与Windows相同地解析、格式化值的单元格
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             DataGridViewComboBoxCell combo = e.Column.CellTemplate as DataGridViewComboBoxCell;
+            DataGridViewCheckBoxCell check = e.Column.CellTemplate as DataGridViewCheckBoxCell;
             if (e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
             {
                 e.Column.CellTemplate = new TextBoxCell();
@@ -678,6 +679,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             else if (combo != null && combo.GetType() == typeof(DataGridViewComboBoxCell))
             {
                 e.Column.CellTemplate = new ComboBoxCell { DataSource = combo.DataSource, DisplayMember = combo.DisplayMember, ValueMember = combo.ValueMember };
+            }
+            else if (check != null && check.GetType() == typeof(DataGridViewCheckBoxCell))
+            {
+                e.Column.CellTemplate = new CheckBoxCell { TrueValue = check.TrueValue, FalseValue = check.FalseValue, IndeterminateValue = check.IndeterminateValue, ThreeState = check.ThreeState };
             }
             base.OnColumnAdded(e);
         }
@@ -747,6 +752,17 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                     this.ValueMember = column.ValueMember;
                 }
                 base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            }
+        }
+
+        /// <summary>
+        /// 复选框单元格：值为DBNull时格式化为未勾选（与Windows相同，如画面上添加的行；Mono原样返回DBNull）
+        /// </summary>
+        private class CheckBoxCell : DataGridViewCheckBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                return base.GetFormattedValue(value == DBNull.Value ? null : value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
             }
         }
         #endregion
