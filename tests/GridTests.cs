@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -205,6 +205,20 @@ namespace SystemModule.Tests
                 MoveTo(grid, 3);
                 Assert.Equal(3, grid.CurrentCell.RowIndex);
                 grades.Close();
+
+                F_MST_0412 printers = Open(F_MST_0412.Instance);
+                grid = Get<DataGridView>(printers, "dgvPrinter");
+                ClickCell(grid, 0, "PrinterName");
+                Press(printers, Keys.F2);
+                Press(printers, Keys.A | Keys.Control);
+                Press(printers, Keys.Back, '\b');
+                MoveTo(grid, 1);
+                Assert.NotEmpty(grid.Rows[0].ErrorText);
+                Press(printers, Keys.Escape);
+                MoveTo(grid, 1);
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                Assert.Empty(grid.Rows[0].ErrorText);
+                printers.Close();
 
                 F_MST_0411 types = Open(F_MST_0411.Instance);
                 grid = Get<DataGridView>(types, "dgvDataDefect");

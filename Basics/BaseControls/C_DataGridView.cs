@@ -2,6 +2,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -59,6 +60,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private bool _fillingDefaults;
         private bool _validatingRow;
         private Point? _movingTo;
+        private bool _cellValidated;
         private bool _addPending;
         private DataGridViewRow _editedRow;
         private object _editValue;
@@ -220,22 +222,26 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 当前单元格的移动：移到其他行时先确定单元格的编辑，再进行行的验证，取消时不移动（与Windows的顺序相同）；
+        /// 当前单元格的移动：先进行单元格的验证，移到其他行时再进行行的验证，取消时不移动（与Windows的顺序相同）；
         /// 移到新行时改为追加一行
         /// </summary>
         private bool MoveCurrentCellCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             DataGridViewCell current = this.CurrentCell;
-            if (current == null || rowIndex < 0 || current.RowIndex == rowIndex)
+            if (current == null || rowIndex < 0 || (current.RowIndex == rowIndex && current.ColumnIndex == columnIndex))
             {
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
             bool toNewRow = rowIndex == this.NewRowIndex;
             DataRowView target = this.Rows[rowIndex].DataBoundItem as DataRowView;
-            if ((this.IsCurrentCellInEditMode && !this.EndEdit()) || !this.ValidateRow(current.ColumnIndex, current.RowIndex))
+            if (!this.ValidateCurrentCell() || (current.RowIndex != rowIndex && !this.ValidateRow(current.ColumnIndex, current.RowIndex)))
             {
                 this.KeepCurrentSelected();
                 return false;
+            }
+            if (current.RowIndex == rowIndex)
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
             if (toNewRow && this.BoundView != null)
             {
@@ -259,14 +265,22 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 base.OnMouseDown(e);
                 return;
             }
-            if (!this.EndEdit())
+            if (!this.ValidateCurrentCell())
             {
                 return;
             }
             DataGridViewRow row = this.Rows[hit.RowIndex];
             DataRowView item = row.IsNewRow ? null : row.DataBoundItem as DataRowView;
             int top = this.GetRowDisplayRectangle(hit.RowIndex, false).Top;
-            this.SetCurrentCellAddressCore(hit.ColumnIndex, hit.RowIndex, false, true, true);
+            this._cellValidated = true;
+            try
+            {
+                this.SetCurrentCellAddressCore(hit.ColumnIndex, hit.RowIndex, false, true, true);
+            }
+            finally
+            {
+                this._cellValidated = false;
+            }
             int rowIndex = row.IsNewRow ? this.NewRowIndex : item == null ? hit.RowIndex : this.IndexOfRow(item.Row);
             if (rowIndex < 0)
             {
@@ -283,6 +297,28 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 this._movingTo = moving;
             }
+        }
+
+        /// <summary>
+        /// 离开当前单元格时的验证：编辑中时确定编辑；不在编辑中时也发生CellValidating、CellValidated（与Windows相同；Mono只在确定编辑时发生）。
+        /// 单击中已经验证过时不再验证；验证取消时为false
+        /// </summary>
+        private bool ValidateCurrentCell()
+        {
+            DataGridViewCell cell = this.CurrentCell;
+            if (this.IsCurrentCellInEditMode || this._cellValidated || cell == null || cell.DataGridView != this || cell.RowIndex >= this.Rows.Count)
+            {
+                return this.EndEdit();
+            }
+            DataGridViewCellValidatingEventArgs args = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs),
+                BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { cell.ColumnIndex, cell.RowIndex, cell.EditedFormattedValue }, null);
+            this.OnCellValidating(args);
+            if (args.Cancel)
+            {
+                return false;
+            }
+            this.OnCellValidated(new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
+            return true;
         }
 
         /// <summary>
@@ -502,12 +538,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 焦点离开表格时确定编辑并进行当前行的验证，取消时焦点留在表格（与Windows相同）
+        /// 焦点离开表格时进行当前单元格（确定编辑）与当前行的验证，取消时焦点留在表格（与Windows相同）
         /// </summary>
         protected override void OnValidating(CancelEventArgs e)
         {
             DataGridViewCell current = this.CurrentCell;
-            if (!this.EndEdit() || (current != null && current.DataGridView == this && !this.ValidateRow(current.ColumnIndex, current.RowIndex)))
+            if (!this.ValidateCurrentCell() || (current != null && current.DataGridView == this && !this.ValidateRow(current.ColumnIndex, current.RowIndex)))
             {
                 e.Cancel = true;
             }
