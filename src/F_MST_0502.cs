@@ -352,18 +352,10 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 //PRD_1.7.1 商标属性 add end
 
                 #region 模具属性
-                if (this.txtMouldWeight.DataValue.HasValue)
-                {
-                    _thisGoodsEntity.MouldWeight = this.txtMouldWeight.DataValue;
-                }
-                if (this.txtMouldCost.DataValue.HasValue)
-                {
-                    _thisGoodsEntity.MouldCost = this.txtMouldCost.DataValue;
-                }
-                if (this.txtSEATCOVERCODE.DataValue.HasValue)
-                {
-                    _thisGoodsEntity.SeatCoverCode = Convert.ToInt32(this.txtSEATCOVERCODE.DataValue);
-                }
+                // An emptied box is saved as not entered, also after a refused save.
+                _thisGoodsEntity.MouldWeight = this.txtMouldWeight.DataValue;
+                _thisGoodsEntity.MouldCost = this.txtMouldCost.DataValue;
+                _thisGoodsEntity.SeatCoverCode = this.txtSEATCOVERCODE.DataValue.HasValue ? Convert.ToInt32(this.txtSEATCOVERCODE.DataValue) : (int?)null;
 
                 #endregion
 

@@ -1,5 +1,6 @@
 // 制造商的控件库（Brisalin.WinForm.Controls）的替身：只有画面调用的成员，行为按调用处写成最简单的可用形式。
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -91,6 +92,19 @@ namespace Brisalin.WinForm.Controls
                 return decimal.TryParse(this.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : (decimal?)null;
             }
             set { this.Text = value.HasValue ? value.Value.ToString(CultureInfo.InvariantCulture) : string.Empty; }
+        }
+
+        /// <summary>
+        /// 离开时把超出范围的数值改为最小值或最大值
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            decimal? value = this.DataValue;
+            if (value < this.MinValue || value > this.MaxValue)
+            {
+                this.DataValue = Math.Min(Math.Max(value.Value, this.MinValue), this.MaxValue);
+            }
+            base.OnValidating(e);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

@@ -1,4 +1,4 @@
-using System.Data;
+﻿using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -89,8 +89,10 @@ namespace SystemModule.Tests
                     Click(dlg, "btnSave");
                     Type(dlg, "txtGoodsCode", "CT002");
                     Type(dlg, "txtMaterialCode", "MA001");
+                    Type(dlg, "txtSEATCOVERCODE", "9");
                     Click(dlg, "btnSave");
                     Type(dlg, "txtMaterialCode", "MA003");
+                    Type(dlg, "txtSEATCOVERCODE", "");
                     Get<TxtNumerical>(dlg, "txtMouldOutputCount").DataValue = 3;
                     Get<TxtNumerical>(dlg, "txtStandardGroutingNum").DataValue = 4;
                     Assert.Equal(12m, Get<TxtNumerical>(dlg, "txtStandardGroutingSum").DataValue);
@@ -111,10 +113,13 @@ namespace SystemModule.Tests
                 {
                     Assert.Equal("新产品", Get<Control>(dlg, "txtGoodsName").Text);
                     Type(dlg, "txtGoodsName", "改名产品");
-                    Click(dlg, "btnSave");
+                    ClickOn(dlg, "txtSEATCOVERCODE");
+                    TypeKeys(dlg, "1500");
+                    ClickOn(dlg, "btnSave");
                 });
                 Click(form, "tsbtnEdit");
                 Assert.Contains("改名产品", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GoodsName"].Value));
+                Assert.Equal(999, SystemModuleProxy.Service.SerachGoods(new GoodsEntity { GoodsCodeOnly = "CT002" }).Tables[0].Rows[0]["SeatCoverCode"]);
             }
         }
 
