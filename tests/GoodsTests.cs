@@ -1,4 +1,4 @@
-﻿using System.Data;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;

@@ -1,4 +1,4 @@
-﻿using System.Data;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Client.SystemModule;
