@@ -235,6 +235,58 @@ namespace SystemModule.Tests
         }
 
         [Fact]
+        public void TabAndEndMoveOnlyThroughVisibleColumns()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0901 fines = Open(F_MST_0901.Instance);
+                DataGridView grid = Get<DataGridView>(fines, "dgvDefectFineData");
+                ClickCell(grid, grid.NewRowIndex, "DefectFineCode");
+                foreach (string text in new[] { "F40", "5", "r40", "", "F41", "6", "", "", "", "", "x", "" })
+                {
+                    TypeKeys(fines, text);
+                    Press(fines, Keys.Tab);
+                }
+                Assert.Equal(new[] { "F40", "F41" }, new[] { grid.Rows[2].Cells["DefectFineCode"].Value, grid.Rows[3].Cells["DefectFineCode"].Value });
+                Assert.Equal(new System.Drawing.Point(grid.Columns["ValueFlag"].Index, 4), grid.CurrentCellAddress);
+                Assert.NotEmpty(grid.Rows[4].ErrorText);
+                Press(fines, Keys.Escape);
+                ClickOn(fines, "btnSave");
+                Assert.Equal(2, SystemModuleProxy.Service.GetAllDefectFine().Tables[0].Select("DefectFineCode IN ('F40', 'F41')").Length);
+                fines.Close();
+
+                F_MST_0201 users = Open(F_MST_0201.Instance);
+                Click(users, "btnSearch");
+                grid = Get<DataGridView>(users, "dgvUser");
+                ClickCell(grid, 1, "UserName");
+                Press(users, Keys.End);
+                Assert.Equal(1, grid.CurrentCellAddress.Y);
+                Assert.True(grid.CurrentCell.Visible);
+                Assert.True(Get<ToolStripItem>(users, "tsbtnEdit").Enabled);
+            }
+        }
+
+        [Fact]
+        public void DisplayOrderEmptiedInTheEditorBecomesZero()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0402 form = Open(F_MST_0402.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvDataDictionary");
+                ClickCell(grid, 1, "DisplayNo");
+                Press(form, Keys.F2);
+                Press(form, Keys.Back, '\b');
+                Press(form, Keys.Tab);
+                Assert.Equal("0", grid.Rows[1].Cells["DisplayNo"].FormattedValue);
+                MoveTo(grid, 0);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                ClickOn(form, "btnSave");
+                Assert.Equal("数据字典保存成功。", ui.Messages.Last());
+                Assert.Equal(0, SystemModuleProxy.Service.GetAllDataDictionaryInfo().Tables[0].Select("DictionaryValue = '象牙白釉'").Single()["DisplayNo"]);
+            }
+        }
+
+        [Fact]
         public void EditThatChangedNothingLeavesTheRowUnchanged()
         {
             using (var ui = new UiDriver())

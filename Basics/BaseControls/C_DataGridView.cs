@@ -64,6 +64,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private bool _addPending;
         private DataGridViewRow _editedRow;
         private object _editValue;
+        private bool _refreshedEdit;
 
         #region 设计器设定的属性
         public bool AllowUserToModifyRows { get; set; }
@@ -319,6 +320,16 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
             this.OnCellValidated(new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
             return true;
+        }
+
+        /// <summary>
+        /// 编辑中的单元格的验证中画面改变了编辑框的值（如RefreshEdit）时，确定的是编辑框的新值（与Windows相同；Mono确定验证前解析的值）
+        /// </summary>
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            object edited = this.IsCurrentCellInEditMode ? this.CurrentCell.EditedFormattedValue : null;
+            base.OnCellValidating(e);
+            this._refreshedEdit = edited != null && !e.Cancel && this.IsCurrentCellInEditMode && !object.Equals(edited, this.CurrentCell.EditedFormattedValue);
         }
 
         /// <summary>
@@ -636,6 +647,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 return true;
             }
+            Keys key = e.KeyData & Keys.KeyCode;
+            if ((key == Keys.Tab || key == Keys.Home || key == Keys.End || key == Keys.Left || key == Keys.Right) && this.CurrentCell != null && this.CurrentCell.Visible)
+            {
+                return this.ProcessVisibleColumnKey(e.KeyData);
+            }
             if (e.KeyData != Keys.Delete || !this.AllowUserToDeleteRows || this.SelectedRows.Count == 0)
             {
                 return base.ProcessDataGridViewKey(e);
@@ -650,6 +666,50 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                     this.OnUserDeletedRow(new DataGridViewRowEventArgs(row));
                 }
             }
+            return true;
+        }
+
+        /// <summary>
+        /// Tab、Shift+Tab、Home、End、左右键只移到显示的列（与Windows相同；Mono按显示顺序移到隐藏的列时清除当前单元格），
+        /// Tab从行的最后一列移到下一行的第一列（新行时追加一行）；经过当前单元格的设定进行单元格与行的验证。没有可移到的单元格时为false
+        /// </summary>
+        private bool ProcessVisibleColumnKey(Keys keyData)
+        {
+            int[] columns = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Index).ToArray();
+            int position = Array.IndexOf(columns, this.CurrentCellAddress.X);
+            int rowIndex = this.CurrentCellAddress.Y;
+            bool control = (keyData & Keys.Control) == Keys.Control;
+            bool back = (keyData & Keys.Shift) == Keys.Shift;
+            switch (keyData & Keys.KeyCode)
+            {
+                case Keys.Tab:
+                    position += back ? -1 : 1;
+                    if (position < 0 || position >= columns.Length)
+                    {
+                        rowIndex += back ? -1 : 1;
+                        position = back ? columns.Length - 1 : 0;
+                    }
+                    break;
+                case Keys.Home:
+                    position = 0;
+                    rowIndex = control ? 0 : rowIndex;
+                    break;
+                case Keys.End:
+                    position = columns.Length - 1;
+                    rowIndex = control ? this.Rows.Count - 1 : rowIndex;
+                    break;
+                case Keys.Left:
+                    position = control ? 0 : position - 1;
+                    break;
+                default:
+                    position = control ? columns.Length - 1 : position + 1;
+                    break;
+            }
+            if (position < 0 || position >= columns.Length || rowIndex < 0 || rowIndex >= this.Rows.Count || this.CurrentCellAddress == new Point(columns[position], rowIndex))
+            {
+                return false;
+            }
+            this.CurrentCell = this[columns[position], rowIndex];
             return true;
         }
 
@@ -740,12 +800,18 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 文本单元格：空的输入为DBNull，值未变的编辑不写入
+        /// 文本单元格：空的输入为DBNull，值未变的编辑不写入，验证中改变了编辑框的值时写入编辑框的新值
         /// </summary>
         private class TextBoxCell : DataGridViewTextBoxCell
         {
             protected override bool SetValue(int rowIndex, object value)
             {
+                C_DataGridView grid = this.DataGridView as C_DataGridView;
+                if (grid != null && grid._refreshedEdit && this.IsInEditMode)
+                {
+                    grid._refreshedEdit = false;
+                    value = this.ParseFormattedValue(this.EditedFormattedValue, this.InheritedStyle, null, null);
+                }
                 return IsUnchangedEdit(this, this.GetValue(rowIndex), value) || base.SetValue(rowIndex, value);
             }
 
