@@ -52,6 +52,32 @@ namespace Brisalin.LANLEVO.PRD.Client
 
         #region 方法
         /// <summary>
+        /// 载入时按Windows的Tab顺序排列分割容器的面板：Mono先加入Panel2，窗体的第一个焦点因而落在Panel2的控件上
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            SetSplitPanelOrder(this);
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// 使各分割容器的Panel1在Tab顺序上先于Panel2（DockPanelBase也使用）
+        /// </summary>
+        internal static void SetSplitPanelOrder(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                SplitContainer split = control as SplitContainer;
+                if (split != null)
+                {
+                    split.Panel1.TabIndex = 0;
+                    split.Panel2.TabIndex = 1;
+                }
+                SetSplitPanelOrder(control);
+            }
+        }
+
+        /// <summary>
         /// 关闭时解除与所属窗体（提示框等）的关系：关闭后未释放的对话框被回收时，
         /// Mono在终结器线程上解除这些关系并重新布局画面，访问已回收的字体而使程序结束
         /// </summary>

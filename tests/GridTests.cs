@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client.Controls.SearchBox;
 using Brisalin.LANLEVO.PRD.Client.SystemModule;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 using Xunit;
@@ -283,6 +284,35 @@ namespace SystemModule.Tests
                 ClickOn(form, "btnSave");
                 Assert.Equal("数据字典保存成功。", ui.Messages.Last());
                 Assert.Equal(0, SystemModuleProxy.Service.GetAllDataDictionaryInfo().Tables[0].Select("DictionaryValue = '象牙白釉'").Single()["DisplayNo"]);
+            }
+        }
+
+        [Fact]
+        public void JobTypeTabbedIntoTheNewRowStaysEmptyUntilPicked()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0211 form = Open(new F_MST_0211(null, null));
+                Get<ScbUser>(form, "scbUser").Search("U001");
+                Pump();
+                DataGridView grid = Get<DataGridView>(form, "dgvDataJobs");
+                ClickCell(grid, grid.NewRowIndex, "UserJobsCode");
+                foreach (string text in new[] { "J", "S002", "", "" })
+                {
+                    TypeKeys(form, text);
+                    Press(form, Keys.Tab);
+                }
+                Assert.Equal(new System.Drawing.Point(grid.Columns["UserJobsCode"].Index, 1), grid.CurrentCellAddress);
+                Assert.Equal("", grid.EditingControl.Text);
+                Assert.Equal("", grid.Rows[1].Cells["UserJobsCode"].FormattedValue);
+                foreach (string text in new[] { "C", "S001" })
+                {
+                    TypeKeys(form, text);
+                    Press(form, Keys.Tab);
+                }
+                LeaveGrid(grid);
+                Click(form, "btnSave");
+                Assert.Equal(new object[] { 3, 1 }, SystemModuleProxy.Service.GetUserStaffByUserId(2).Tables[0].Rows.Cast<DataRow>().Select(r => r["UserJobsID"]));
             }
         }
 

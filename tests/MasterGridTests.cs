@@ -63,6 +63,23 @@ namespace SystemModule.Tests
         }
 
         [Fact]
+        public void KilnCarTypedAtOnceBelongsToTheFirstKiln()
+        {
+            using (var ui = new UiDriver())
+            {
+                F_MST_0302 form = Open(F_MST_0302.Instance);
+                DataGridView grid = Get<DataGridView>(form, "dgvKilnCar");
+                Assert.Same(Get<TreeView>(form, "tvwkiln").Nodes[0], Get<TreeView>(form, "tvwkiln").SelectedNode);
+                EditCell(grid, -1, "KilnCarCode", "k11");
+                EditCell(grid, 2, "KilnCarName", "KN11");
+                MoveTo(grid, 0);
+                Click(form, "btnSave");
+                Assert.Equal(1, SystemModuleProxy.Service.GetAllKilnCarInfo().Tables[0].Select("KilnCarCode = 'K11'").Single()["KilnID"]);
+                Assert.Equal(3, Column(grid, "KilnCarCode").Length);
+            }
+        }
+
+        [Fact]
         public void DictionaryProposesDisplayOrderAndRefusesDuplicateValue()
         {
             using (var ui = new UiDriver())

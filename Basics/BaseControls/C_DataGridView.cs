@@ -115,7 +115,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 数值输入列只接受符合位数限制的输入；下拉框选中单元格的值（Mono按数据源的当前位置选择），选择写入单元格
+        /// 数值输入列只接受符合位数限制的输入；下拉框选中单元格的值（Mono按数据源的当前位置选择），选择写入单元格。
+        /// 下拉框使用自己的绑定上下文：Mono为不同的列类型另建编辑控件，共用数据源位置的旧编辑控件会随之选择并写入当前单元格，
+        /// 而未选择（-1）的位置被改为0时又选中第一项
         /// </summary>
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
@@ -128,6 +130,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             if (comboBox != null)
             {
                 comboBox.SelectedIndexChanged -= this.ComboBox_SelectedIndexChanged;
+                comboBox.BindingContext = new BindingContext();
                 if (this.CurrentCell.Value == null || this.CurrentCell.Value == DBNull.Value)
                 {
                     comboBox.SelectedIndex = -1;

@@ -23,6 +23,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.DockPanel
 
         #region 方法
         /// <summary>
+        /// 载入时按Windows的Tab顺序排列分割容器的面板（Mono中Panel2在前）
+        /// </summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            FormBase.SetSplitPanelOrder(this);
+            base.OnLoad(e);
+        }
+
+        /// <summary>
         /// 执行服务调用，期间显示等待光标。
         /// </summary>
         /// <param name="method">调用的方法</param>
