@@ -535,7 +535,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 // The tree is built from active units only (flag 1), whatever the filter panel
                 // shows.
                 this._organization.ValueFlags = new object[] { 1 };
-                DataSet ds = (DataSet)this.DoAsync(new AsyncMethod(this.GetOrganization));
+                this._organization.in_UserID = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
+                this._organization.in_AccountID = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
+                DataSet ds = (DataSet)this.DoAsync(new AsyncMethod(this.SelectOrganixationData));
                 this.dgvOrganization.ReadOnly = true;
                 if (ds != null && ds.Tables.Count > 0)
                 {
@@ -687,7 +689,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             {
                 this._organization = new OrganizationEntity();
                 this._organization.OrganizationCode = parentCode;
-                DataSet ods = (DataSet)this.DoAsync(new AsyncMethod(this.GetOrganization));
+                DataSet ods = (DataSet)this.DoAsync(new AsyncMethod(this.SelectOrganixationData));
                 this.dgvOrganization.ReadOnly = true;
                 if (ods != null && ods.Tables.Count > 0)
                 {
