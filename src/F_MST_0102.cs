@@ -293,10 +293,10 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     }
                     else
                     {
-                        // Any other non-positive result only shows a generic failure message and
-                        // then falls through. In Modify mode the dialog closes, and in New mode
-                        // the form is cleared.
+                        // Any other non-positive result shows a generic failure message and
+                        // returns, so the dialog stays open with the user's input intact.
                         MessageBox.Show(String.Format(Messages.MSG_CMN_W001, "组织机构", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return ;
                     }
                     
                 }
