@@ -399,10 +399,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                         DataRow newRow = _userRightData.Tables[0].NewRow();
                         newRow["PurviewID"] = -1;
                         newRow["PurviewType"] = 1;
-                        // This is the only block whose flag follows its check box. When it is
-                        // reached through chkAll alone, the flag is 0. Every other block always
-                        // writes 1.
-                        newRow["RightFlag"] = chkViewOrganizationFunctionCodeAll.Checked ? 1 : 0;
+                        // Like every other block, this one always writes 1.
+                        newRow["RightFlag"] = 1;
                         _userRightData.Tables[0].Rows.Add(newRow);
                         // AcceptChanges marks the new row, and all other pending edits in this
                         // table, as Unchanged instead of Added or Modified.
