@@ -502,9 +502,13 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     DialogResult msgResult = MessageBox.Show(Messages.MSG_CMN_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (msgResult == DialogResult.Yes)
                     {
-                        // Answering Yes saves first. If that save fails, e.Cancel is not set, so
-                        // the form still closes after the warning.
+                        // Answering Yes saves first. If that save fails, the edits remain, so
+                        // e.Cancel is set and the form stays open after the warning.
                         btnSave_Click(sender, e);
+                        if (DataJudge.IsChange(_userRightData))
+                        {
+                            e.Cancel = true;
+                        }
                     }
                     else if (msgResult == DialogResult.Cancel)
                     {
