@@ -366,7 +366,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 if (DataJudge.IsChange(_dtDataGird))
                 //End 表格重要性MapX标识：MapX_CMN_W001
                 {
-                    // Yes saves and then lets the close go on; Cancel keeps the form open; No
+                    // Yes saves and lets the close go on only if the save succeeded; Cancel keeps the form open; No
                     // closes and drops the edits. Whether to ask depends only on pending changes
                     // in _dtDataGird.
                     DialogResult result = MessageBox.Show(Messages.MSG_CMN_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -376,6 +376,10 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                         // this event again. By then AcceptChanges has cleared the pending changes,
                         // so the question is not asked a second time.
                         btnSave_Click(sender, e);
+                        if (DataJudge.IsChange(_dtDataGird))
+                        {
+                            e.Cancel = true;
+                        }
                     }
                     else if (result == DialogResult.Cancel)
                     {
