@@ -212,9 +212,11 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
                     if (msgResult == DialogResult.Yes)
                     {
+                        e.Cancel = true;
                         int result =(int) DoAsync(SaveDataDictionaryData);
                         if (Convert.ToInt32(result) > 0)
                         {
+                            e.Cancel = false;
                             MessageBox.Show( string.Format(Messages.MSG_CMN_I001, "数据字典", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         else
