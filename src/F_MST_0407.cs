@@ -554,8 +554,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 // again.
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
-                // Only 2 counts as success on this path, and only 1 is reported as a duplicate
-                // code.
+                // Only 2 counts as success on this path; 1 is reported as a duplicate code and -3
+                // as a duplicate name.
                 if (result == 2)
                 {
                     //保存成功                    
@@ -570,6 +570,13 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 {
                     //缺陷编码重复
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "产品缺陷编码"), this.Text,
+                                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                else if (result == -3)
+                {
+                    //名称重复
+                    MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "产品缺陷名称"), this.Text,
                                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
