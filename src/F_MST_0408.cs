@@ -214,7 +214,16 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                        }
                        // The save uses the same call as the save button, sending the whole bound
                        // table.
-                       DoAsync(new BaseAsyncMethod(SaveGoodsLevelData));
+                       e.Cancel = true;
+                       Int32? tag = (Int32?)DoAsync(new BaseAsyncMethod(SaveGoodsLevelData));
+                       if (tag == 2)
+                       {
+                           e.Cancel = false;
+                       }
+                       else
+                       {
+                           MessageBox.Show(string.Format(Messages.MSG_CMN_W001, "产品分级", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                       }
                    }
                    //点击取消时不关闭窗口返回
                    else if (result == DialogResult.Cancel)
@@ -338,6 +347,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                {
                    dgvGoodsLevel.DataSource = DataSource.Tables[0];
                }
+               SetCellColor();
                dgvGoodsLevel.IsSetInputColumnsColor = true;
                // After a reload the save button is turned on whether or not anything changed.
                btnSave.Enabled = true;
