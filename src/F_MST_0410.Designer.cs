@@ -132,6 +132,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             // CanManyTimes
             // 
             this.CanManyTimes.DataPropertyName = "CanManyTimes";
+            this.CanManyTimes.FalseValue = "0";
             this.CanManyTimes.HeaderText = "能否多次注浆";
             this.CanManyTimes.Name = "CanManyTimes";
             this.CanManyTimes.Resizable = System.Windows.Forms.DataGridViewTriState.True;
