@@ -178,6 +178,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
             catch (Exception ex)
             {
+                e.Cancel = true;
+
                 // 捕获异常
                 ExceptionManager.HandleEventException(ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, Text, ex);
             }
