@@ -375,27 +375,30 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
                 _thisGoodsEntity.Remarks = this.txtRemarks.Text;
                 //将存在主键的图片删除
+                List<byte[]> picByteList = new List<byte[]>(_picByteList);
+                List<byte[]> smallByteList = new List<byte[]>(_smallByteList);
                 for (int i = 0; i < _imgList.Count; i++)
                 {
                     // Existing images loaded by BindByteImage sit at the front of both byte lists,
                     // one per _imgList entry, and are already stored on the server, so the first
-                    // _imgList.Count entries are dropped and only newly uploaded images are sent.
-                    _picByteList.RemoveAt(0);
-                    _smallByteList.RemoveAt(0);
+                    // _imgList.Count entries are dropped from working copies and only newly
+                    // uploaded images are sent.
+                    picByteList.RemoveAt(0);
+                    smallByteList.RemoveAt(0);
                 }
-                // _imgList is rebuilt below to hold what goes to the server: new images first,
+                // imgList is built below to hold what goes to the server: new images first,
                 // then existing images marked for removal.
-                _imgList.Clear();
+                List<GoodsImageEntity> imgList = new List<GoodsImageEntity>();
 
                 //画面保存图片文件
-                for (int i = 0; i < _picByteList.Count; i++)
+                for (int i = 0; i < picByteList.Count; i++)
                 {
                     GoodsImageEntity goodsEntity = new GoodsImageEntity();
                     //有效标识
                     goodsEntity.ValueFlag = Convert.ToInt32(ValueFlag.Have);
-                    goodsEntity.Image = _picByteList[i];
-                    goodsEntity.Thumbnail = _smallByteList[i];
-                    _imgList.Add(goodsEntity);
+                    goodsEntity.Image = picByteList[i];
+                    goodsEntity.Thumbnail = smallByteList[i];
+                    imgList.Add(goodsEntity);
                 }
                 // These are existing images the user deleted; btnDelete_Click set their ValueFlag
                 // to NotHave so the server can recognise them.
@@ -404,7 +407,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     for (int i = 0; i < _updateImgList.Count; i++)
                     {
                         GoodsImageEntity goodsEntity = this._updateImgList[i];
-                        _imgList.Add(goodsEntity);
+                        imgList.Add(goodsEntity);
                     }
                 }
                 //新建时
@@ -413,7 +416,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     //新增
                     int errcode = (int)this.DoAsync(new BaseAsyncMethod(() =>
                     {
-                        return SystemModuleProxy.Service.AddGoods(_thisGoodsEntity, _imgList, _attList);
+                        return SystemModuleProxy.Service.AddGoods(_thisGoodsEntity, imgList, _attList);
 
                     }));
                     //成功时
@@ -440,7 +443,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 }
                 else
                 {
-                    int errcode = SystemModuleProxy.Service.UpdateGoods(_thisGoodsEntity, _imgList, _attList);
+                    int errcode = SystemModuleProxy.Service.UpdateGoods(_thisGoodsEntity, imgList, _attList);
                     //成功时
                     if (errcode > 0)
                     {
