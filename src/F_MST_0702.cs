@@ -397,23 +397,17 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                             txtDisplayNo.Text = ds.Tables[0].Rows[0]["displayno"].ToString();//显示顺序
                         }
                         // Table 0 holds the source procedures and table 1 the statistic
-                        // procedures. A grid keeps its designer state when its table is empty.
+                        // procedures. Each grid is bound to its table even when it is empty.
                         this._dsProcedure = ( DataSet )this.DoAsync( () =>
                         {
                             return SystemModuleProxy.Service.GetRptProcedureIdByProcedureInfo( Convert.ToInt32( _entityId ) );
                         } );
                         if ( this._dsProcedure != null )
                         {
-                            if ( this._dsProcedure.Tables[0].Rows.Count > 0 )
-                            {
-                                // In modify mode the grids edit these tables directly, and
-                                // _dsProcedure is the set that EntityToServer sends.
-                                dgvRptSProcedure.DataSource = this._dsProcedure.Tables[0];
-                            }
-                            if ( this._dsProcedure.Tables[1].Rows.Count > 0 )
-                            {
-                                dgvRptTProcedure.DataSource = this._dsProcedure.Tables[1];
-                            }
+                            // In modify mode the grids edit these tables directly, and
+                            // _dsProcedure is the set that EntityToServer sends.
+                            dgvRptSProcedure.DataSource = this._dsProcedure.Tables[0];
+                            dgvRptTProcedure.DataSource = this._dsProcedure.Tables[1];
 
                         }
                     }
@@ -437,6 +431,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             {
                 // In add mode the source table is added first and the statistic table second. This
                 // matches the table order that the modify path loads.
+                _dsProcedure.Tables.Clear();
                 _dsProcedure.Tables.Add( dgvRptSProcedure.GetDataTable() );
                 _dsProcedure.Tables.Add( dgvRptTProcedure.GetDataTable() );
                 // The service returns an int, and btnSave_Click treats any value above 0 as
