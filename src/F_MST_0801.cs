@@ -133,9 +133,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     {
                         //验证当前编辑行数据
                         DataGridViewRow row = dgvDataLogo.CurrentRow;
-                        // Only the current row is checked for empty code or name here. Other
-                        // edited rows are not run through Conservation() on this path before
-                        // saving.
+                        // The current row is checked for empty code or name here. All rows are
+                        // then run through Conservation() on this path before saving.
                         if (!row.IsNewRow)
                         {
                             if (row.Cells["LogoCode"].Value == null || string.IsNullOrEmpty(row.Cells["LogoCode"].Value + string.Empty))
@@ -155,6 +154,13 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                                 btnSave.Enabled = false;
                                 return;
                             }
+                        }
+
+                        if (Conservation() != 0)
+                        {
+                            e.Cancel = true;
+                            btnSave_Click(btnSave, EventArgs.Empty);
+                            return;
                         }
 
                         object retVal = DoAsync(new BaseAsyncMethod(this.SaveLogoData));
@@ -252,6 +258,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 if (tb != null)
                 {
                     string name = dgvDataLogo.Columns[dgvDataLogo.CurrentCell.ColumnIndex].Name;
+                    tb.KeyPress -= tb_KeyPress;
                     //编码输入限制
                     if ("LogoCode" == name)
                     {
@@ -260,8 +267,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     else if ("TagCode" == name)
                     {
                         // This handler is attached each time a TagCode editor is shown. The grid
-                        // reuses its TextBox, so the same handler can be attached more than once;
-                        // it is harmless because repeated calls only set Handled again.
+                        // reuses its TextBox, so it is detached above before each column's setup.
                         tb.KeyPress += tb_KeyPress;
                        tb.CharacterCasing = CharacterCasing.Upper;
                     }
