@@ -224,7 +224,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             {
                 // Validation is skipped while the close button has focus, so a half-typed cell
                 // does not block closing. Note that the designer names the close button btnCancel.
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     return;
                 }
@@ -291,7 +291,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 }
 
                 //閉じる場合、チェックしない
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     dgvDefectFineData.CurrentRow.ErrorText = string.Empty;
                     return;
