@@ -268,7 +268,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             try
             {
                 //当关闭画面时
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                     return;
 
                 //判断有无新增行
@@ -328,7 +328,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 
                 // While closing, the row is allowed to lose focus without errors. The closing
                 // handler performs its own checks.
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     dgvDataDefect.CurrentRow.ErrorText = string.Empty;
                     return;
