@@ -33,6 +33,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         private string _inNameValue;
         private string _outNameValue;
         DataTable _dtProcedure = new DataTable();
+        //工序列表对应的生产线
+        private int? _procedureLineID;
         DataTable _dtOrganization = new DataTable();
         //是否显示
         bool _ShowFlag = true;
@@ -266,9 +268,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     e.Cancel = true;
                     return;
                 }
-                // The procedure list is fetched once, the first time a cell is edited, and is then
-                // reused. It is not reloaded if the production line changes afterwards.
-                if (_dtProcedure.Rows.Count == 0)
+                // The procedure list is fetched the first time a cell is edited, and is then
+                // reused. It is reloaded if the production line changes afterwards.
+                if (_dtProcedure.Rows.Count == 0 || _procedureLineID != dkproductionLineSearchBox1.ProductionLineID)
                 {
                     ProductionLineEntity entity = new ProductionLineEntity();
                     entity.ProductionLineID = Convert.ToInt32(dkproductionLineSearchBox1.ProductionLineID);
@@ -288,6 +290,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                         dt.Columns.Remove("displayno");
                     }
                     _dtProcedure = dt;
+                    _procedureLineID = dkproductionLineSearchBox1.ProductionLineID;
                 }
                 // The cell value from before the edit is saved per column. CellValueChanged passes
                 // it on to the binding helpers along with the new value.
