@@ -195,8 +195,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         {
             try
             {
-                // Validation is skipped when the active control is named "btnClose".
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name)) return;
+                // Validation is skipped when the active control is named "btnCancel".
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name)) return;
                 #region 行导航
 
                 // The placeholder new row is not checked until the user starts editing it.

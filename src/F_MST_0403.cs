@@ -218,7 +218,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             try
             {
                 // 关闭
-                if ((this.ActiveControl != null) && ("btnClose".Equals(this.ActiveControl.Name)))
+                if ((this.ActiveControl != null) && ("btnCancel".Equals(this.ActiveControl.Name)))
                 {
                     return;
                 }
@@ -285,7 +285,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 }
 
                 // 关闭按钮失去焦点后确认框取消按钮变灰问题
-                if ((this.ActiveControl != null) && ("btnClose".Equals(this.ActiveControl.Name)))
+                if ((this.ActiveControl != null) && ("btnCancel".Equals(this.ActiveControl.Name)))
                 {
                     this.dgvDataJobs.CurrentRow.ErrorText = string.Empty;
                     return;

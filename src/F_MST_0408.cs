@@ -126,7 +126,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                    return;
                }
                //判断是否关闭中
-               if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+               if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                {
                    dgvGoodsLevel.CurrentRow.ErrorText = string.Empty;
                    return;

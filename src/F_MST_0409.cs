@@ -292,7 +292,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         {
             try
             {
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     return;
                 }
@@ -353,7 +353,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     return;
                 }
 
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     dgvDataDefectPosition.CurrentRow.ErrorText = string.Empty;
                     return;

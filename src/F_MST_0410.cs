@@ -255,7 +255,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             {
                 // When the close button has focus, validation is skipped so an invalid cell cannot
                 // block leaving the form.
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     return;
                 }
@@ -343,7 +343,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
                 // Leaving through the close button is allowed with invalid data. The save prompt
                 // in FormClosing checks the current row again.
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     dgvDataGMouldType.CurrentRow.ErrorText = string.Empty;
                     return;

@@ -243,7 +243,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         {
             try
             {
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     return;
                 }
@@ -316,7 +316,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     dgvDataDefect.IsSetInputColumnsColor = true;
                     return;
                 }
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     dgvDataDefect.CurrentRow.ErrorText = string.Empty;
                     return;

@@ -214,9 +214,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         {
             try
             {
-                // When the control named btnClose has focus, validation is skipped so the user can
+                // When the control named btnCancel has focus, validation is skipped so the user can
                 // leave without fixing the cell.
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     return;
                 }
@@ -298,7 +298,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     return;
                 }
 
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     this.dgvPrinter.CurrentRow.ErrorText = string.Empty;
                     return;

@@ -209,7 +209,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             try
             {
                 #region 是否点击关闭按钮
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     return;
                 }
@@ -297,7 +297,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 #endregion
 
                 #region 是否点击关闭按钮
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     this.dgvPrinter.CurrentRow.ErrorText = string.Empty;
                     return;

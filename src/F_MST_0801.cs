@@ -317,7 +317,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             {
                 // Clicking the close button moves focus before validation runs. Skipping the check
                 // then lets the form close while a cell holds a duplicate or empty value.
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                     return;
 
                 // Uniqueness is checked only for committed rows. The placeholder new row is
@@ -395,7 +395,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     return;
                 }
 
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     // When focus is on the close button, any row error is cleared and validation
                     // is skipped so the form can close.

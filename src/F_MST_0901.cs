@@ -241,10 +241,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         {
             try
             {
-                // Skipped when focus is on a control named btnClose, so that a close click is not
-                // blocked by a cell that fails validation. The close button on this form is named
-                // btnCancel, so this branch only runs for a control with that name.
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                // Skipped when focus is on the close button, btnCancel, so that a close click is
+                // not blocked by a cell that fails validation.
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     return;
                 }
@@ -321,7 +320,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     return;
                 }
 
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     dgvDefectFineData.CurrentRow.ErrorText = string.Empty;
                     return;

@@ -272,7 +272,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             {
                 // Validation is skipped while the close control has focus, so a half-edited cell
                 // does not trap the user in the grid.
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     return;
                 }
@@ -336,7 +336,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     return;
                 }
 
-                if (ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     dgvDataDefectPosition.CurrentRow.ErrorText = string.Empty;
                     return;

@@ -271,7 +271,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         {
             try
             {
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     return;
                 }
@@ -330,7 +330,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     return;
                 }
 
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     //清除错误信息
                     this.dgvTecDep.CurrentRow.ErrorText = string.Empty;
