@@ -164,6 +164,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
             catch (Exception ex)
             {
+                e.Cancel = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }

@@ -192,6 +192,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
             catch (Exception ex)
             {
+                e.Cancel = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
 
