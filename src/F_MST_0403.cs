@@ -393,8 +393,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     int result = (int)this.DoAsync(new BaseAsyncMethod(this.SavetJobsData));
                     this.btnSave.Enabled = true;
                     this.btnCancel.Enabled = true;
-                    // Here 2 means the batch was saved and 1 means a duplicate job code. Any other
-                    // value is shown as a general failure, and the pending edits are kept.
+                    // Here 2 means the batch was saved, 1 a duplicate job code and -3 a duplicate
+                    // job name. Any other value is shown as a general failure, and the pending
+                    // edits are kept.
                     if (result == 2)
                     {
                         MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "工种", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -410,6 +411,11 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                                         MessageBoxIcon.Warning);
                         // Leaving here skips the colour refresh below, and the edits stay pending
                         // so the user can correct the code and save again.
+                        return;
+                    }
+                    else if (result == -3)
+                    {
+                        MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "工种名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                     else

@@ -480,6 +480,11 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
                     return;
                 }
+                else if (iRetern == -3)
+                {
+                    MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "位置名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 else
                 {
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W001, "缺陷位置", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -464,8 +464,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 btnSave.Enabled = false;
                 btnCancel.Enabled = false;
 
-                // Here a result of 2 means success and 1 means a duplicate code. Every other value
-                // falls to the generic failure message.
+                // Here a result of 2 means success, 1 a duplicate code and -3 a duplicate name.
+                // Every other value falls to the generic failure message.
                 int result = (int)DoAsync(SavetGMouldTypeData);
 
                 btnSave.Enabled = true;
@@ -488,6 +488,11 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "成型线类型编码"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // Returns before recolouring and leaves Save enabled, so the user can correct
                     // the code and retry.
+                    return;
+                }
+                else if (result == -3)
+                {
+                    MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "成型线类型名称"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else

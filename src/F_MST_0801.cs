@@ -543,9 +543,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 int outResult = (int)DoAsync(new BaseAsyncMethod(this.SaveLogoData));
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
-                // In this handler a return of 2 means success and 1 means a duplicate code. The
-                // close handler instead treats any positive value other than 1 as success and -3
-                // as a duplicate name, so the two must be kept consistent.
+                // In this handler a return of 2 means success, 1 a duplicate code and -3 a
+                // duplicate name. The close handler instead treats any positive value other than
+                // 1 as success, so the two must be kept consistent.
                 if (outResult == 2)
                 {
                     MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "商标", "保存"), this.Text,
@@ -567,6 +567,12 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "商标编码"), this.Text,
                                      MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                    
+                    return;
+                }
+                else if (outResult == -3)
+                {
+                    MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "商标名称"), this.Text,
+                                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 else

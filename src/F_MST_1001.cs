@@ -469,6 +469,11 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                             MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "缺陷编码"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
+                        else if (result == -3)
+                        {
+                            MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "半成品缺陷名称"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
                         else
                         {
                             //保存失败

@@ -444,8 +444,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
 
-                // On this path 2 is success and 1 is a duplicate code. All other results are shown
-                // as a save failure.
+                // On this path 2 is success, 1 a duplicate code and -3 a duplicate name. All other
+                // results are shown as a save failure.
                 if (saveResult == 2)
                 {
                     MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "半成品缺陷位置", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -459,6 +459,11 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "缺陷位置编码"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // Returns without resetting the required-column colouring, leaving the rows as
                     // they are for correction.
+                    return;
+                }
+                else if (saveResult == -3)
+                {
+                    MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "半成品缺陷位置名称"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else
