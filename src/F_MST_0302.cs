@@ -165,7 +165,10 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                             e.Cancel = true;
                         }
                         else
+                        {
                             MessageBox.Show(string.Format(Messages.MSG_CMN_W001, "窑车", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            e.Cancel = true;
+                        }
                     }
                     else if (result == DialogResult.Cancel)
                         e.Cancel = true;//终止当前操作
@@ -173,6 +176,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
             catch (Exception ex)
             {
+                e.Cancel = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
