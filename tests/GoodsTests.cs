@@ -145,6 +145,10 @@ namespace SystemModule.Tests
                     viewer.Close();
                 });
                 typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(pictures, new object[] { System.EventArgs.Empty });
+                Type(form, "txtMaterialCode", "MA002");
+                Click(form, "btnSave");
+                Assert.Equal("物料编码已存在，不能重复。", ui.Messages.Last());
+                Type(form, "txtMaterialCode", "MA001");
                 Click(form, "btnDelete");
                 Assert.Equal(0, pictures.Items.Count);
                 Click(form, "btnSave");

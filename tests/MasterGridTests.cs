@@ -101,6 +101,12 @@ namespace SystemModule.Tests
                 Assert.Equal("数据字典名称已存在，不能重复。", ui.Messages.Last());
 
                 TreeView tree = Get<TreeView>(form, "tvwDictionaryType");
+                TreeNode glazes = tree.SelectedNode;
+                ui.Answers.Enqueue(DialogResult.Yes);
+                tree.SelectedNode = tree.Nodes[1].Nodes[0];
+                Pump();
+                Assert.Same(glazes, tree.SelectedNode);
+                Assert.Contains("旧釉", Column(grid, "DictionaryValue"));
                 ui.Answers.Enqueue(DialogResult.No);
                 tree.SelectedNode = tree.Nodes[1].Nodes[0];
                 Pump();
@@ -358,6 +364,14 @@ namespace SystemModule.Tests
                 MoveTo(grid, 0);
                 Click(positions, "btnSave");
                 Assert.Equal(3, SystemModuleProxy.Service.GetAllScdefectPosition().Tables[0].Select("DefectPositionCode = 'Q04'").Single()["DisplayNo"]);
+
+                grid.CurrentCell = grid.Rows[0].Cells["DefectPositionCode"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "Q04";
+                ui.Answers.Enqueue(DialogResult.No);
+                ClickOn(positions, "btnCancel");
+                Assert.Equal("数据已被修改，是否保存？", ui.Messages.Last());
+                Assert.False(positions.Visible);
             }
         }
 

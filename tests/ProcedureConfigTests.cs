@@ -54,6 +54,16 @@ namespace SystemModule.Tests
                 Click(duplicate, "btnSave");
                 Assert.Equal(count, ui.Messages.Count);
                 Assert.Equal(DialogResult.None, duplicate.DialogResult);
+
+                Type(duplicate, "txtRptProcedureCode", "R02");
+                Click(duplicate, "btnSave");
+                id = (int)SystemModuleProxy.Service.GetRptProcedureModule(new RptProcedureEntity { RptProcedureCode = "r02" }).Tables[0].Rows[0]["RptProcedureID"];
+                F_MST_0702 fill = Open(new F_MST_0702(FormMode.Modify, id));
+                source = Get<DataGridView>(fill, "dgvRptSProcedure");
+                EditCell(source, -1, "ProcedureCode", "SC1");
+                LeaveGrid(source);
+                Click(fill, "btnSave");
+                Assert.Equal(3, SystemModuleProxy.Service.GetRptProcedureIdByProcedureInfo(id).Tables[0].Rows[0]["ProcedureID"]);
             }
         }
 

@@ -66,6 +66,11 @@ namespace SystemModule.Tests
                 Assert.Equal(1, saved.Tables[1].Select("PurviewID = " + node.Tag)[0]["RightFlag"]);
                 Assert.Equal(1, saved.Tables[3].Rows[0]["RightFlag"]);
                 Assert.Equal(11, saved.Tables[13].Rows.Cast<DataRow>().Single()["PurviewType"]);
+
+                form = Open(new F_MST_0204(2, "U001"));
+                Get<CheckBox>(form, "chkAll").Checked = true;
+                Click(form, "btnSave");
+                Assert.Contains(1, SystemModuleProxy.Service.GetUserRightData(2).Tables[13].Rows.Cast<DataRow>().Select(r => r["PurviewType"]));
             }
         }
 
