@@ -19,15 +19,15 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// pairs a view code with an operate code. Codes 3, 5, 9 and 11 are used inline by the
         /// handlers further down, not through constants.
         /// </summary>
-        private const int PURVIEWTYPE_OPTYPE = 1;        //查看自己输入数据部门范围PURVIEWTYPE=1
-        private const int PURVIEWTYPE_VIEWTYPE = 2;      //操作自己输入数据部门范围 PURVIEWTYPE=2
+        private const int PURVIEWTYPE_VIEWTYPE = 1;        //查看自己输入数据部门范围PURVIEWTYPE=1
+        private const int PURVIEWTYPE_OPTYPE = 2;      //操作自己输入数据部门范围 PURVIEWTYPE=2
         private const int PURVIEWTYPE_OPUSER = 4;           //操作工号范围 PURVIEWTYPE=4
         private const int PURVIEWTYPE_OPGROUTINGLINE = 6;    //操作成型线范围 PURVIEWTYPE=6 
-        private const int PURVIEWTYPE_VIEWGROUTINGLINE = 7;     //PURVIEWTYPE=7 
+        private const int PURVIEWTYPE_VIEWPRODUCTIONLINE = 7;     //PURVIEWTYPE=7 
         private const int PURVIEWTYPE_OPPRODUCTIONLINECK = 8;    //操作出库生产线范围 PURVIEWTYPE=8 
         private const int PURVIEWTYPE_OPPRODUCTIONLINE = 10;    //操作生产线范围 PURVIEWTYPE=10 
         private const int PURVIEWTYPE_OPTHERMOMETER = 12;    //操作温湿计范围 PURVIEWTYPE=12 
-        private const int PURVIEWTYPE_VIEWTHERMOMETER = 13;     //PURVIEWTYPE=13
+        private const int PURVIEWTYPE_CANCELPROCEDURE = 13;     //PURVIEWTYPE=13
         #endregion
 
         #region 初始化
@@ -111,7 +111,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             {
                 _purviewID = Convert.ToInt32(e.Node.Tag);
                 //操作部门范围 PURVIEWTYPE=2
-                _purviewType = PURVIEWTYPE_VIEWTYPE;
+                _purviewType = PURVIEWTYPE_OPTYPE;
                 DataView dv = _dtDataGird.DefaultView;
                 // The filter is set on the master table's shared DefaultView, so it stays in force
                 // until the next selection replaces it.
@@ -136,7 +136,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             {
                 _purviewID = Convert.ToInt32(e.Node.Tag);
                 //查看部门范围 PURVIEWTYPE=1
-                _purviewType = PURVIEWTYPE_OPTYPE;
+                _purviewType = PURVIEWTYPE_VIEWTYPE;
                 DataView dv = _dtDataGird.DefaultView;
                 dv.RowFilter = "purviewID=" + _purviewID + " and purviewType=" + _purviewType;
                 dgvFunctionUsers.DataSource = dv.ToTable();
@@ -190,7 +190,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 if (e.Node.Name.Contains("ProductionLine_"))
                 {
                     //PURVIEWTYPE=7
-                    _purviewType = PURVIEWTYPE_VIEWGROUTINGLINE;
+                    _purviewType = PURVIEWTYPE_VIEWPRODUCTIONLINE;
                 }
                 else
                 {
@@ -579,7 +579,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 if (!e.Node.Name.Contains("ProductionLine_"))
                 {
                     //PURVIEWTYPE=13
-                    _purviewType = PURVIEWTYPE_VIEWTHERMOMETER;
+                    _purviewType = PURVIEWTYPE_CANCELPROCEDURE;
                     DataView dv = _dtDataGird.DefaultView;
                     dv.RowFilter = "purviewID=" + _purviewID + " and purviewType=" + _purviewType;
                     dgvFunctionUsers.DataSource = dv.ToTable();
