@@ -376,7 +376,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 窗体关闭
         /// </summary>
-        private void F_MST_0203_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_MST_0201_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the shared reference lets Instance create a fresh window after this one is
             // closed and disposed.

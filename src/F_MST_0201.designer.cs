@@ -799,7 +799,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.Name = "F_MST_0201";
             this.Text = " 用户管理";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0203_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0201_FormClosed);
             this.Load += new System.EventHandler(this.FrmUser_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();

@@ -1613,7 +1613,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvViewUser.Tag = true;
             this.dgvViewUser.TotalSumColumns = null;
             this.dgvViewUser.ViewRowFilter = "";
-            this.dgvViewUser.CellValueChanged += new DataGridViewCellEventHandler(this.dgvUser_CellValueChanged);
+            this.dgvViewUser.CellValueChanged += new DataGridViewCellEventHandler(this.dgvViewUser_CellValueChanged);
             // 
             // RightFlag
             // 
@@ -1793,7 +1793,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvUser.Tag = true;
             this.dgvUser.TotalSumColumns = null;
             this.dgvUser.ViewRowFilter = "";
-            this.dgvUser.CellValueChanged += new DataGridViewCellEventHandler(this.dgvUser_CellValueChanged_1);
+            this.dgvUser.CellValueChanged += new DataGridViewCellEventHandler(this.dgvUser_CellValueChanged);
             this.dgvUser.UserAddedRow += new DataGridViewRowEventHandler(this.dgvUser_UserAddedRow);
             // 
             // dgUserRightFlag

@@ -60,7 +60,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         #endregion
         #region 用户权限设置
         
-        private void dgvUser_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void dgvViewUser_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {}
 
         private void chkUserChooseAll_CheckedChanged(object sender, EventArgs e)
@@ -81,7 +81,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
 
-        private void dgvUser_CellValueChanged_1(object sender, DataGridViewCellEventArgs e)
+        private void dgvUser_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {}
 
         private void chkUserChoose_CheckedChanged(object sender, EventArgs e)

@@ -63,7 +63,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// The first pages are built from BarcodeList and the designer defaults for width and
         /// height, 190 and 50 pixels.
         /// </summary>
-        private void F_MST_0208_Load(object sender, EventArgs e)
+        private void F_MST_0205_Load(object sender, EventArgs e)
         {
             try
             {
@@ -606,7 +606,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "F_MST_0205";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.F_MST_0208_Load);
+            this.Load += new System.EventHandler(this.F_MST_0205_Load);
             this.Controls.SetChildIndex(this.lblTotal, 0);
             this.Controls.SetChildIndex(this.lblCurrentPaper, 0);
             this.Controls.SetChildIndex(this.picboxBarcode, 0);

@@ -1367,7 +1367,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvViewUser.Tag = true;
             this.dgvViewUser.TotalSumColumns = null;
             this.dgvViewUser.ViewRowFilter = "";
-            this.dgvViewUser.CellValueChanged += new DataGridViewCellEventHandler(this.dgvUser_CellValueChanged);
+            this.dgvViewUser.CellValueChanged += new DataGridViewCellEventHandler(this.dgvViewUser_CellValueChanged);
             // 
             // RightFlag
             // 
@@ -1521,7 +1521,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvUser.Tag = true;
             this.dgvUser.TotalSumColumns = null;
             this.dgvUser.ViewRowFilter = "";
-            this.dgvUser.CellValueChanged += new DataGridViewCellEventHandler(this.dgvUser_CellValueChanged_1);
+            this.dgvUser.CellValueChanged += new DataGridViewCellEventHandler(this.dgvUser_CellValueChanged);
             // 
             // dgUserRightFlag
             // 
@@ -2115,8 +2115,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StartPosition = FormStartPosition.CenterScreen;
             this.StatusSizingGrip = false;
             this.Text = "范围权限";
-            this.FormClosing += new FormClosingEventHandler(this.F_MST_0204_FormClosing);
-            this.Load += new EventHandler(this.F_MST_0204_Load);
+            this.FormClosing += new FormClosingEventHandler(this.F_MST_0207_FormClosing);
+            this.Load += new EventHandler(this.F_MST_0207_Load);
             this.Controls.SetChildIndex(this.tctlRight, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);
             this.Controls.SetChildIndex(this.btnCancel, 0);

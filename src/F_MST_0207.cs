@@ -231,7 +231,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 画面加载处理
         /// </summary>
-        private void F_MST_0204_Load(object sender, EventArgs e)
+        private void F_MST_0207_Load(object sender, EventArgs e)
         {
             try
             {
@@ -358,7 +358,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
 
-        private void F_MST_0204_FormClosing(object sender, FormClosingEventArgs e)
+        private void F_MST_0207_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -485,12 +485,12 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             tvwOrganization.CollapseAll();
         }
 
-        private void dgvUser_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void dgvViewUser_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
 
         }
        
-        private void dgvUser_CellValueChanged_1(object sender, DataGridViewCellEventArgs e)
+        private void dgvUser_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
 

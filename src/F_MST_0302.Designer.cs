@@ -351,8 +351,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StatusBackColor = System.Drawing.SystemColors.Window;
             this.StatusSizingGrip = false;
             this.Text = "窑车管理";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGoodsKind_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmGoodsKind_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_0302_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0302_FormClosed);
             this.Load += new System.EventHandler(this.F_MST_0302_Load);
             this.Controls.SetChildIndex(this.btnCancel, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);

@@ -423,7 +423,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
         #region 窗体
 
-        private void FrmGoodsKind_FormClosing(object sender, FormClosingEventArgs e)
+        private void F_MST_0302_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -493,7 +493,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
 
-        private void FrmGoodsKind_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_MST_0302_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Lets Instance create a new form after this one is closed.
             _instance = null;

@@ -114,14 +114,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvPrinter.Tag = true;
             this.dgvPrinter.TotalSumColumns = null;
             this.dgvPrinter.ViewRowFilter = "";
-            this.dgvPrinter.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataDefect_CellValidated);
-            this.dgvPrinter.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataDefect_CellValidating);
-            this.dgvPrinter.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataDefect_DefaultValuesNeeded);
-            this.dgvPrinter.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDataDefect_EditingControlShowing);
-            this.dgvPrinter.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataDefect_RowValidated);
-            this.dgvPrinter.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataDefect_RowValidating);
-            this.dgvPrinter.Sorted += new System.EventHandler(this.dgvDataDefect_Sorted);
-            this.dgvPrinter.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataDefect_UserAddedRow);
+            this.dgvPrinter.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPrinter_CellValidated);
+            this.dgvPrinter.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvPrinter_CellValidating);
+            this.dgvPrinter.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvPrinter_DefaultValuesNeeded);
+            this.dgvPrinter.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvPrinter_EditingControlShowing);
+            this.dgvPrinter.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPrinter_RowValidated);
+            this.dgvPrinter.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvPrinter_RowValidating);
+            this.dgvPrinter.Sorted += new System.EventHandler(this.dgvPrinter_Sorted);
+            this.dgvPrinter.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvPrinter_UserAddedRow);
             // 
             // chkDisplayDisabledData
             // 
@@ -243,9 +243,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StatusBackColor = System.Drawing.SystemColors.Window;
             this.StatusSizingGrip = false;
             this.Text = "条码打印机(PDA用)";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_0411_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0411_FormClosed);
-            this.Load += new System.EventHandler(this.F_MST_0411_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_0412_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0412_FormClosed);
+            this.Load += new System.EventHandler(this.F_MST_0412_Load);
             this.Controls.SetChildIndex(this.dgvPrinter, 0);
             this.Controls.SetChildIndex(this.chkDisplayDisabledData, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);

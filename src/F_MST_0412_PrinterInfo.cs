@@ -64,7 +64,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_MST_0411_Load(object sender, EventArgs e)
+        private void F_MST_0412_Load(object sender, EventArgs e)
         {
             try
             {
@@ -100,7 +100,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
 
-        private void F_MST_0411_FormClosing(object sender, FormClosingEventArgs e)
+        private void F_MST_0412_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -166,7 +166,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
 
-        private void F_MST_0411_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_MST_0412_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the singleton here lets the next Instance access build a fresh form,
             // because a closed form is disposed and cannot be shown again.
@@ -178,7 +178,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvPrinter_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             // A new row starts active, so it still matches the "ValueFlag=1" filter and stays
             // visible when inactive rows are hidden.
@@ -192,7 +192,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void dgvPrinter_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
@@ -211,7 +211,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvPrinter_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -267,7 +267,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvPrinter_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -286,7 +286,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvPrinter_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -330,7 +330,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvPrinter_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -369,11 +369,11 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvPrinter_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             this.dgvPrinter.IsSetInputColumnsColor = true;           
         }
-        private void dgvDataDefect_Sorted(object sender, EventArgs e)
+        private void dgvPrinter_Sorted(object sender, EventArgs e)
         {
             this.dgvPrinter.IsSetInputColumnsColor = true;
         }

@@ -81,7 +81,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_MST_0411_Load(object sender, EventArgs e)
+        private void F_MST_0413_Load(object sender, EventArgs e)
         {
             try
             {
@@ -117,7 +117,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_MST_0411_FormClosing(object sender, FormClosingEventArgs e)
+        private void F_MST_0413_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -189,7 +189,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_MST_0411_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_MST_0413_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the singleton means the next call to Instance builds a new form, because a
             // closed form cannot be shown again.
@@ -204,7 +204,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvPrinter_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             // New rows start as active and take a display order of their position plus one. For
             // example, the blank row after 5 existing rows gets 6.
@@ -217,7 +217,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void dgvPrinter_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
@@ -237,7 +237,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvPrinter_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -290,7 +290,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvPrinter_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -307,7 +307,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvPrinter_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -382,7 +382,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvPrinter_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -419,7 +419,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvPrinter_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             dgvPrinter.IsSetInputColumnsColor = true;
         }
@@ -429,7 +429,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataDefect_Sorted(object sender, EventArgs e)
+        private void dgvPrinter_Sorted(object sender, EventArgs e)
         {
             dgvPrinter.IsSetInputColumnsColor = true;
         }
@@ -748,14 +748,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvPrinter.Tag = true;
             this.dgvPrinter.TotalSumColumns = null;
             this.dgvPrinter.ViewRowFilter = "";
-            this.dgvPrinter.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataDefect_CellValidated);
-            this.dgvPrinter.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataDefect_CellValidating);
-            this.dgvPrinter.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataDefect_DefaultValuesNeeded);
-            this.dgvPrinter.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDataDefect_EditingControlShowing);
-            this.dgvPrinter.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataDefect_RowValidated);
-            this.dgvPrinter.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataDefect_RowValidating);
-            this.dgvPrinter.Sorted += new System.EventHandler(this.dgvDataDefect_Sorted);
-            this.dgvPrinter.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataDefect_UserAddedRow);
+            this.dgvPrinter.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPrinter_CellValidated);
+            this.dgvPrinter.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvPrinter_CellValidating);
+            this.dgvPrinter.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvPrinter_DefaultValuesNeeded);
+            this.dgvPrinter.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvPrinter_EditingControlShowing);
+            this.dgvPrinter.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPrinter_RowValidated);
+            this.dgvPrinter.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvPrinter_RowValidating);
+            this.dgvPrinter.Sorted += new System.EventHandler(this.dgvPrinter_Sorted);
+            this.dgvPrinter.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvPrinter_UserAddedRow);
             // 
             // PLCName
             // 
@@ -915,9 +915,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StatusBackColor = System.Drawing.SystemColors.Window;
             this.StatusSizingGrip = false;
             this.Text = "PLC参数";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_0411_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0411_FormClosed);
-            this.Load += new System.EventHandler(this.F_MST_0411_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_0413_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0413_FormClosed);
+            this.Load += new System.EventHandler(this.F_MST_0413_Load);
             this.Controls.SetChildIndex(this.dgvPrinter, 0);
             this.Controls.SetChildIndex(this.chkDisplayDisabledData, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);

@@ -58,7 +58,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 窗体加载事件
         /// </summary>
-        private void F_MST_0411_Load(object sender, EventArgs e)
+        private void F_MST_0414_Load(object sender, EventArgs e)
         {
             try
             {
@@ -99,7 +99,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 窗体关闭前事件
         /// </summary>
-        private void F_MST_0411_FormClosing(object sender, FormClosingEventArgs e)
+        private void F_MST_0414_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -166,7 +166,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 窗体关闭后时间
         /// </summary>
-        private void F_MST_0411_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_MST_0414_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The singleton is cleared on close so Instance creates a fresh form next time instead
             // of returning a disposed one.
@@ -174,7 +174,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         }
 
         #region DataGridView控件
-        private void dgvDataDefect_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvPrinter_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             // A new row starts as active, and its display order is its position plus one. For
             // example, a row added at index 3 gets display order 4.
@@ -182,7 +182,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             e.Row.Cells["DisplayNo"].Value = e.Row.Index + 1;
         }
 
-        private void dgvDataDefect_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void dgvPrinter_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
@@ -205,7 +205,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 单元格验证事件
         /// </summary>
-        private void dgvDataDefect_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvPrinter_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -266,7 +266,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 单元格验证成功后的事件处理
         /// </summary>
-        private void dgvDataDefect_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvPrinter_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -283,7 +283,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 行验证事件
         /// </summary>
-        private void dgvDataDefect_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvPrinter_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -336,7 +336,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 行验证成功后的事件处理
         /// </summary>
-        private void dgvDataDefect_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvPrinter_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -375,7 +375,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 隔行换色事件
         /// </summary>
-        private void dgvDataDefect_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvPrinter_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             this.dgvPrinter.IsSetInputColumnsColor = true;
         }
@@ -383,7 +383,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// dgv行排序
         /// </summary>
-        private void dgvDataDefect_Sorted(object sender, EventArgs e)
+        private void dgvPrinter_Sorted(object sender, EventArgs e)
         {
             this.dgvPrinter.IsSetInputColumnsColor = true;
         }

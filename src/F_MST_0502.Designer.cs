@@ -1566,7 +1566,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.StatusSizingGrip = false;
             this.Text = "新建商品档案";
-            this.Load += new System.EventHandler(this.F_MST_0702_Load);
+            this.Load += new System.EventHandler(this.F_MST_0502_Load);
             this.Controls.SetChildIndex(this.cbCeaseFlag, 0);
             this.Controls.SetChildIndex(this.cbValueFlag, 0);
             this.Controls.SetChildIndex(this.chkGLT, 0);

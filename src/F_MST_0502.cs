@@ -95,7 +95,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_MST_0702_Load(object sender, EventArgs e)
+        private void F_MST_0502_Load(object sender, EventArgs e)
         {
             try
             {

@@ -125,14 +125,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvDataLogo.TotalSumColumns = null;
             this.dgvDataLogo.ViewRowFilter = "";
             this.dgvDataLogo.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataLogo_CellContentClick);
-            this.dgvDataLogo.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataJobs_CellValidated);
-            this.dgvDataLogo.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataJobs_CellValidating);
-            this.dgvDataLogo.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataJobs_DefaultValuesNeeded);
-            this.dgvDataLogo.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDataJobs_EditingControlShowing);
-            this.dgvDataLogo.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataJobs_RowValidated);
-            this.dgvDataLogo.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataJobs_RowValidating);
-            this.dgvDataLogo.Sorted += new System.EventHandler(this.dgvDataJobs_Sorted);
-            this.dgvDataLogo.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataJobs_UserAddedRow);
+            this.dgvDataLogo.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataLogo_CellValidated);
+            this.dgvDataLogo.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataLogo_CellValidating);
+            this.dgvDataLogo.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataLogo_DefaultValuesNeeded);
+            this.dgvDataLogo.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDataLogo_EditingControlShowing);
+            this.dgvDataLogo.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataLogo_RowValidated);
+            this.dgvDataLogo.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataLogo_RowValidating);
+            this.dgvDataLogo.Sorted += new System.EventHandler(this.dgvDataLogo_Sorted);
+            this.dgvDataLogo.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataLogo_UserAddedRow);
             // 
             // btnCancel
             // 

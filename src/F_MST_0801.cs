@@ -235,7 +235,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvDataLogo_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             // New marks start active, so they stay visible under the default ValueFlag=1 filter.
             e.Row.Cells["ValueFlag"].Value = 1;
@@ -250,7 +250,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void dgvDataLogo_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
@@ -312,7 +312,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvDataLogo_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -366,7 +366,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvDataLogo_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -385,7 +385,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvDataLogo_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -439,7 +439,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvDataLogo_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -483,7 +483,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvDataLogo_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             dgvDataLogo.IsSetInputColumnsColor = true;
         }
@@ -609,7 +609,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_Sorted(object sender, EventArgs e)
+        private void dgvDataLogo_Sorted(object sender, EventArgs e)
         {
             BindReadOnly();
             dgvDataLogo.IsSetInputColumnsColor = true;

@@ -188,7 +188,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvDefectFineData_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             //可参数化的列
             e.Row.Cells["ValueFlag"].Value = 1; //状态
@@ -203,7 +203,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void dgvDefectFineData_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
@@ -238,7 +238,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvDefectFineData_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -292,7 +292,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvDefectFineData_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -309,7 +309,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvDefectFineData_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -361,7 +361,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvDefectFineData_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -397,7 +397,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvDefectFineData_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             dgvDefectFineData.IsSetInputColumnsColor = true; //颜色不变
         }
@@ -471,7 +471,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_Sorted(object sender, EventArgs e)
+        private void dgvDefectFineData_Sorted(object sender, EventArgs e)
         {
             dgvDefectFineData.IsSetInputColumnsColor = true; //颜色不变
         }
@@ -733,14 +733,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvDefectFineData.Tag = true;
             this.dgvDefectFineData.TotalSumColumns = null;
             this.dgvDefectFineData.ViewRowFilter = "";
-            this.dgvDefectFineData.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataJobs_CellValidated);
-            this.dgvDefectFineData.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataJobs_CellValidating);
-            this.dgvDefectFineData.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataJobs_DefaultValuesNeeded);
-            this.dgvDefectFineData.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDataJobs_EditingControlShowing);
-            this.dgvDefectFineData.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataJobs_RowValidated);
-            this.dgvDefectFineData.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataJobs_RowValidating);
-            this.dgvDefectFineData.Sorted += new System.EventHandler(this.dgvDataJobs_Sorted);
-            this.dgvDefectFineData.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataJobs_UserAddedRow);
+            this.dgvDefectFineData.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDefectFineData_CellValidated);
+            this.dgvDefectFineData.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDefectFineData_CellValidating);
+            this.dgvDefectFineData.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDefectFineData_DefaultValuesNeeded);
+            this.dgvDefectFineData.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDefectFineData_EditingControlShowing);
+            this.dgvDefectFineData.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDefectFineData_RowValidated);
+            this.dgvDefectFineData.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDefectFineData_RowValidating);
+            this.dgvDefectFineData.Sorted += new System.EventHandler(this.dgvDefectFineData_Sorted);
+            this.dgvDefectFineData.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDefectFineData_UserAddedRow);
             // 
             // DefectFineCode
             // 

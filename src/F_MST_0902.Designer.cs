@@ -99,14 +99,14 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvDefectFineData.Tag = true;
             this.dgvDefectFineData.TotalSumColumns = null;
             this.dgvDefectFineData.ViewRowFilter = "";
-            this.dgvDefectFineData.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataJobs_CellValidated);
-            this.dgvDefectFineData.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataJobs_CellValidating);
-            this.dgvDefectFineData.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataJobs_DefaultValuesNeeded);
-            this.dgvDefectFineData.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDataJobs_EditingControlShowing);
-            this.dgvDefectFineData.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataJobs_RowValidated);
-            this.dgvDefectFineData.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataJobs_RowValidating);
-            this.dgvDefectFineData.Sorted += new System.EventHandler(this.dgvDataJobs_Sorted);
-            this.dgvDefectFineData.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataJobs_UserAddedRow);
+            this.dgvDefectFineData.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDefectFineData_CellValidated);
+            this.dgvDefectFineData.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDefectFineData_CellValidating);
+            this.dgvDefectFineData.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDefectFineData_DefaultValuesNeeded);
+            this.dgvDefectFineData.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDefectFineData_EditingControlShowing);
+            this.dgvDefectFineData.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDefectFineData_RowValidated);
+            this.dgvDefectFineData.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDefectFineData_RowValidating);
+            this.dgvDefectFineData.Sorted += new System.EventHandler(this.dgvDefectFineData_Sorted);
+            this.dgvDefectFineData.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDefectFineData_UserAddedRow);
             // 
             // DefectDeductionNum
             // 

@@ -179,7 +179,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dgvDataJobs_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvDefectFineData_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             // New rows start as active, which matches the "ValueFlag=1" filter, so they stay
             // visible while disabled rows are hidden.
@@ -190,7 +190,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             e.Row.Cells["DisplayNo"].Value = e.Row.Index + 1;
         }
 
-        private void dgvDataJobs_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void dgvDefectFineData_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
@@ -219,7 +219,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
 
-        private void dgvDataJobs_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvDefectFineData_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -268,7 +268,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
 
-        private void dgvDataJobs_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvDefectFineData_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -280,7 +280,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
 
-        private void dgvDataJobs_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvDefectFineData_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -333,7 +333,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// The Save button state is recomputed after each row commit, since committing a row is
         /// what marks the table as changed.
         /// </summary>
-        private void dgvDataJobs_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvDefectFineData_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -362,7 +362,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
-        private void dgvDataJobs_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvDefectFineData_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             dgvDefectFineData.IsSetInputColumnsColor = true;
         }
@@ -440,7 +440,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
         }
 
-        private void dgvDataJobs_Sorted(object sender, EventArgs e)
+        private void dgvDefectFineData_Sorted(object sender, EventArgs e)
         {
             dgvDefectFineData.IsSetInputColumnsColor = true;
         }

@@ -203,7 +203,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">事件源</param>
         /// <param name="e">事件参数</param>
-        private void dgvDataDefectPosition_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void dgvDataDefect_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
@@ -238,7 +238,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         }
 
         // 设置保存按钮是否有效
-        private void dgvDataDefectPosition_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvDataDefect_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -315,7 +315,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         
         
         // 验证新增行。
-        private void dgvDataDefectPosition_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvDataDefect_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -398,7 +398,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
         #region ========== 发布单位内容事件 ==========
 
-        private void dgvDataDefectPosition_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvDataDefect_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             dgvDataDefect.IsSetInputColumnsColor = true;
         }
@@ -509,7 +509,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
         #region ========== 排序事件 ==========
 
-        private void dgvDataDefectPosition_Sorted(object sender, EventArgs e)
+        private void dgvDataDefect_Sorted(object sender, EventArgs e)
         {
             dgvDataDefect.IsSetInputColumnsColor = true;
         }

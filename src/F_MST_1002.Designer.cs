@@ -100,9 +100,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvDataDefectPosition.Tag = true;
             this.dgvDataDefectPosition.TotalSumColumns = null;
             this.dgvDataDefectPosition.ViewRowFilter = "";
-            this.dgvDataDefectPosition.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataDefect_CellValidated);
-            this.dgvDataDefectPosition.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataDefect_CellValidating);
-            this.dgvDataDefectPosition.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataDefect_DefaultValuesNeeded);
+            this.dgvDataDefectPosition.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataDefectPosition_CellValidated);
+            this.dgvDataDefectPosition.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataDefectPosition_CellValidating);
+            this.dgvDataDefectPosition.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataDefectPosition_DefaultValuesNeeded);
             this.dgvDataDefectPosition.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDataDefectPosition_EditingControlShowing);
             this.dgvDataDefectPosition.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataDefectPosition_RowValidated);
             this.dgvDataDefectPosition.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataDefectPosition_RowValidating);
@@ -236,7 +236,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StatusSizingGrip = false;
             this.Text = "半成品缺陷位置";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_1002_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_1001_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_1002_FormClosed);
             this.Load += new System.EventHandler(this.F_MST_1002_Load);
             this.Controls.SetChildIndex(this.dgvDataDefectPosition, 0);
             this.Controls.SetChildIndex(this.chkDisplayDisabledData, 0);

@@ -178,7 +178,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// FormClosed事件
         /// </summary>
-        private void F_MST_1001_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_MST_1002_FormClosed(object sender, FormClosedEventArgs e)
         {
             _instance = null;
         }
@@ -220,7 +220,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// DefaultValuesNeeded事件
         /// </summary>
-        private void dgvDataDefect_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvDataDefectPosition_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             // New rows start active (1) with a display order one past their index. For example, a
             // row added at index 2 gets DisplayNo 3. The DisplayNo column accepts 0 to 999.
@@ -250,7 +250,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 验证单元格CellValidated事件
         /// </summary>
-        private void dgvDataDefect_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvDataDefectPosition_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -267,7 +267,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 验证单元格CellValidating事件
         /// </summary>
-        private void dgvDataDefect_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvDataDefectPosition_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {

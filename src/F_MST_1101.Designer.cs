@@ -114,13 +114,13 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvTecDep.Tag = true;
             this.dgvTecDep.TotalSumColumns = null;
             this.dgvTecDep.ViewRowFilter = "";
-            this.dgvTecDep.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataTonnage_CellValidated);
-            this.dgvTecDep.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataTonnage_CellValidating);
-            this.dgvTecDep.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataTonnage_DefaultValuesNeeded);
-            this.dgvTecDep.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataTonnage_RowValidated);
-            this.dgvTecDep.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataTonnage_RowValidating);
-            this.dgvTecDep.Sorted += new System.EventHandler(this.dgvDataTonnage_Sorted);
-            this.dgvTecDep.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataTonnage_UserAddedRow);
+            this.dgvTecDep.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTecDep_CellValidated);
+            this.dgvTecDep.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvTecDep_CellValidating);
+            this.dgvTecDep.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvTecDep_DefaultValuesNeeded);
+            this.dgvTecDep.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTecDep_RowValidated);
+            this.dgvTecDep.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvTecDep_RowValidating);
+            this.dgvTecDep.Sorted += new System.EventHandler(this.dgvTecDep_Sorted);
+            this.dgvTecDep.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvTecDep_UserAddedRow);
             // 
             // btnCancel
             // 
@@ -263,9 +263,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StatusBackColor = System.Drawing.SystemColors.Window;
             this.StatusSizingGrip = false;
             this.Text = "工艺部门";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_0301_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0301_FormClosed);
-            this.Load += new System.EventHandler(this.F_MST_0301_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_1101_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_1101_FormClosed);
+            this.Load += new System.EventHandler(this.F_MST_1101_Load);
             this.Controls.SetChildIndex(this.dgvTecDep, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);
             this.Controls.SetChildIndex(this.btnCancel, 0);

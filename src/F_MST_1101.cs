@@ -87,7 +87,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事者</param>
         /// <param name="e">路由事件参数</param>
-        private void F_MST_0301_Load(object sender, EventArgs e)
+        private void F_MST_1101_Load(object sender, EventArgs e)
         {
             try
             {
@@ -141,7 +141,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事者</param>
         /// <param name="e">窗口关闭时触发事件</param>
-        private void F_MST_0301_FormClosing(object sender, FormClosingEventArgs e)
+        private void F_MST_1101_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -233,7 +233,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">事件驱动源</param>
         /// <param name="e">窗口关闭事件参数</param>
-        private void F_MST_0301_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_MST_1101_FormClosed(object sender, FormClosedEventArgs e)
         {
             //将实例清空
             _instance = null;
@@ -248,7 +248,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事人</param>
         /// <param name="e">事件参数</param>
-        private void dgvDataTonnage_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvTecDep_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             // ValueFlag 1 matches the column's TrueValue "1" and the "ValueFlag=1" filter, so a
             // new row stays visible while inactive rows are hidden. TECHNOLOGYFLAG "1" is that
@@ -267,7 +267,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事人</param>
         /// <param name="e">事件参数</param>
-        private void dgvDataTonnage_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvTecDep_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -300,7 +300,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事人</param>
         /// <param name="e">事件参数</param>
-        private void dgvDataTonnage_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvTecDep_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -319,7 +319,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事人</param>
         /// <param name="e">事件参数</param>
-        private void dgvDataTonnage_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvTecDep_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -381,7 +381,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事人</param>
         /// <param name="e">事件参数</param>
-        private void dgvDataTonnage_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvTecDep_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -423,7 +423,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事人</param>
         /// <param name="e">事件参数</param>
-        private void dgvDataTonnage_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvTecDep_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             this.dgvTecDep.IsSetInputColumnsColor = true;
         }
@@ -512,7 +512,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// </summary>
         /// <param name="sender">砂眼当事人</param>
         /// <param name="e">事件参数</param>
-        private void dgvDataTonnage_Sorted(object sender, EventArgs e)
+        private void dgvTecDep_Sorted(object sender, EventArgs e)
         {
             this.dgvTecDep.IsSetInputColumnsColor = true;
         }

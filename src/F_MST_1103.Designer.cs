@@ -338,7 +338,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.dgvTransferSetting.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvTransferSetting_CellBeginEdit);
             this.dgvTransferSetting.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTransferSetting_CellValueChanged);
             this.dgvTransferSetting.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvTransferSetting_DefaultValuesNeeded);
-            this.dgvTransferSetting.Sorted += new System.EventHandler(this.dgvUser_Sorted);
+            this.dgvTransferSetting.Sorted += new System.EventHandler(this.dgvTransferSetting_Sorted);
             // 
             // PROCEDUREID
             // 
@@ -429,7 +429,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "配置管理";
             this.Load += new System.EventHandler(this.F_MST_1103_Load);
-            this.Shown += new System.EventHandler(this.F_PC_0102_1_1_Shown);
+            this.Shown += new System.EventHandler(this.F_MST_1103_Shown);
             this.Controls.SetChildIndex(this.btnSave, 0);
             this.Controls.SetChildIndex(this.btnCancel, 0);
             this.Controls.SetChildIndex(this.c_GroupBox1, 0);

@@ -460,9 +460,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 页面加载完成事件
         /// </summary>
-        /// <param name="sender">F_PC_0102_1_1_Shown</param>
+        /// <param name="sender">F_MST_1103_Shown</param>
         /// <param name="e">e</param>
-        private void F_PC_0102_1_1_Shown(object sender, EventArgs e)
+        private void F_MST_1103_Shown(object sender, EventArgs e)
         {
             dgvTransferSetting.IsSetInputColumnsColor = true;
         }
@@ -470,9 +470,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         /// <summary>
         /// 排序事件
         /// </summary>
-        /// <param name="sender">dgvUser_Sorted</param>
+        /// <param name="sender">dgvTransferSetting_Sorted</param>
         /// <param name="e">EventArgs</param>
-        private void dgvUser_Sorted(object sender, EventArgs e)
+        private void dgvTransferSetting_Sorted(object sender, EventArgs e)
         {
             dgvTransferSetting.IsSetInputColumnsColor = true;
         }
