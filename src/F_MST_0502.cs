@@ -170,18 +170,16 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                         this.txtPlateLimitNum.DataValue = _thisGoodsEntity.PlateLimitNum;
                         this.txtUnitPrice.DataValue = _thisGoodsEntity.UnitPrice;
                         this.txtReservedDays.DataValue = _thisGoodsEntity.ReservedDays;
-                        //PRD_1_7 产品增加是否是高压模型标识 start
+                        //产品增加是否是高压模型标识
                         this.chkGLT.Checked = (drGoods["GOODS_LINE_TYPE"] + "" == "1");
-                        //PRD_1_7 产品增加是否是高压模型标识 end
                         //附加信息tab页
                         this.txtPackageNum.Text = drGoods["PackageNum"].ToString();
                         this.txtOutletDistance.Text = drGoods["OutletDistance"].ToString();
                         this.txtMaterialCode.Text = drGoods["MaterialCode"].ToString();
                         this.txtMaterialRemark.Text = drGoods["MaterialRemark"].ToString();
                         this.txtCopies.Text = drGoods["printcopies"].ToString();
-                        //PRD_1.7.1 注浆商标属性 add begin
+                        //注浆商标属性
                         this.ftcLogo.InitValue(drGoods["logoname"] + "", drGoods["logoid"]);
-                        //PRD_1.7.1 注浆商标属性 add end
                         #region 模具属性
                         if (drGoods["MouldWeight"] != System.DBNull.Value)
                         {
@@ -290,14 +288,13 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W005, "模具物料编码"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     return;
                 }
-                //PRD_1.7.1 商标属性 add begin
+                //商标属性
                 if (string.IsNullOrEmpty(this.ftcLogo.SelectedValue + ""))
                 {
                     this.ftcLogo.Focus();
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W005, "注浆商标"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     return;
                 }
-                //PRD_1.7.1 商标属性 add end
 
                 //当画面状态是“新增”，或者“修改值与原值不一致”时
                 if ((_thisGoodsEntity.GoodsCode != this.txtGoodsCode.Text && _formStatus == FormMode.UpdateMode) || _formStatus == FormMode.CreateMode)
@@ -347,9 +344,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 _sapInfo.AcceptChanges();
                 _thisGoodsEntity.SAPInfo = this._sapInfo;
 
-                //PRD_1.7.1 商标属性 add begin
+                //商标属性
                 _thisGoodsEntity.LogoID = Convert.ToInt32(ftcLogo.SelectedValue);
-                //PRD_1.7.1 商标属性 add end
 
                 #region 模具属性
                 // An emptied box is saved as not entered, also after a refused save.
@@ -369,9 +365,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
                 _thisGoodsEntity.ScrapSumFlag = this.chkScrapSumFlag.Checked ? "1" : "0";
 
-                //PRD_1_7 产品增加是否是高压模型标识 start
+                //产品增加是否是高压模型标识
                 _thisGoodsEntity.GoodsLineType = this.chkGLT.Checked ? "1" : "0";
-                //PRD_1_7 产品增加是否是高压模型标识 end
 
                 _thisGoodsEntity.Remarks = this.txtRemarks.Text;
                 //将存在主键的图片删除
@@ -599,7 +594,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
         }
         /// <summary>
-        /// PRD_1.9B 物料表属性 add
+        /// 物料表属性
         /// 选中行更改事件
         /// </summary>
         /// <param name="sender"></param>
@@ -625,7 +620,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         }
 
         /// <summary>
-        /// PRD_1.9B 物料表属性 add
+        /// 物料表属性
         /// 物料编码失去焦点事件
         /// </summary>
         /// <param name="sender"></param>
@@ -655,7 +650,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         }
 
         /// <summary>
-        /// PRD_1.9B 物料表属性 add
+        /// 物料表属性
         /// 物料描述失去焦点事件
         /// </summary>
         /// <param name="sender"></param>
@@ -683,7 +678,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
         }
 
         /// <summary>
-        /// PRD_1.10 物料表属性
+        /// 物料表属性
         /// 水效标识失去焦点事件
         /// </summary>
         /// <param name="sender"></param>
@@ -746,7 +741,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     this.ddlGlazeTypeID.ValueMember = "DictionaryID";
                     this.ddlGlazeTypeID.DataSource = dtGlazeTypeID;
                 }
-                //PRD_1.7.1 注浆商标属性
+                //注浆商标属性
                 DataSet dsLogo = SystemModuleProxy.Service.GetLogoInfo();
                 if (dsLogo != null && dsLogo.Tables.Count > 0)
                 {
@@ -1035,9 +1030,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             this.lvPic.Items.Clear();
             this.cbCeaseFlag.Checked = true;
             this.cbValueFlag.Checked = true;
-            //PRD_1_7 产品增加是否是高压模型标识 start
+            //产品增加是否是高压模型标识
             this.chkGLT.Checked = false;
-            //PRD_1_7 产品增加是否是高压模型标识 end
             this.txtSPM001.DataValue = 0;
             this.txtSPM002.DataValue = 0;
             // These reset values match the designer defaults and the fallbacks used in
