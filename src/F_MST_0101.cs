@@ -488,10 +488,10 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     // three-character steps, is the depth below the parent. For example, parent
                     // "001" and max "001002003" give (9 - 3) / 3 = 2. With no rows the level stays
                     // 0.
-                    string Orggg = Convert.ToString(ods.Tables[0].Compute("MAX(OrganizationCode)", string.Empty));
+                    string maxCode = Convert.ToString(ods.Tables[0].Compute("MAX(OrganizationCode)", string.Empty));
 
                     //计算节点层数，节点层数比传入的参数层数多一级
-                    iLevel += (Orggg.Length - parentCode.Length) / 3;
+                    iLevel += (maxCode.Length - parentCode.Length) / 3;
                 }
 
                 return iLevel;
@@ -613,8 +613,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     }
 
                     //下一级节点
-                    string sqlDel = "OrganizationCode LIKE '" + row["OrganizationCode"].ToString() + "%' AND LEN(OrganizationCode) = " + (row["OrganizationCode"].ToString().Length + 3);
-                    DataRow[] newRows = orgData.Select(sqlDel);
+                    string childFilter = "OrganizationCode LIKE '" + row["OrganizationCode"].ToString() + "%' AND LEN(OrganizationCode) = " + (row["OrganizationCode"].ToString().Length + 3);
+                    DataRow[] newRows = orgData.Select(childFilter);
                     this.InitTreeView(orgData, newRows, tn);
                 }
             }
@@ -697,11 +697,11 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     if (ods.Tables[0].Rows.Count > 1)
                     {
                         //根据 组织编码 进行过滤出当前节点下一级的所有节点，并排序
-                        string sqlDel = "OrganizationCode LIKE '" + parentCode + "%' AND LEN(OrganizationCode) = " + (parentCode.Length + 3);
+                        string childFilter = "OrganizationCode LIKE '" + parentCode + "%' AND LEN(OrganizationCode) = " + (parentCode.Length + 3);
 
                         System.Data.DataTable dtOrg = ods.Tables[0].Clone();
 
-                        DataRow[] newRows = ods.Tables[0].Select(sqlDel, "OrganizationCode DESC");
+                        DataRow[] newRows = ods.Tables[0].Select(childFilter, "OrganizationCode DESC");
 
                         foreach (DataRow r in newRows)
                         {

@@ -297,9 +297,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     // mark it as belonging to the cancel tree.
                     DataTable tbCancel = _userRightData.Tables[6].Copy();
                     tbCancel.TableName = "newtable";
-                    foreach(DataRow drrr in tbCancel.Rows)
+                    foreach(DataRow cancelRow in tbCancel.Rows)
                     {
-                        drrr["purviewtype"] = -99;
+                        cancelRow["purviewtype"] = -99;
                     }
                     // AcceptChanges after the loop keeps the -99 overwrite from showing as a
                     // pending change. Without it every copied row would start in the Modified
