@@ -261,7 +261,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
                     // In New mode this list grows by one ID per successful save for as long as the
                     // dialog stays open.
-                    _organizationIDList.Add(Convert.ToInt32(result));
+                    _organizationIDList.Add(result);
 
                     this.DialogResult = DialogResult.OK;
                 }

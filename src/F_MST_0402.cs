@@ -140,7 +140,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                         // fails, the close is cancelled so the unsaved edits stay on screen.
                         int result = (int)DoAsync(SaveDataDictionaryData);
                         //保存成功则关闭该界面
-                        if (Convert.ToInt32(result) > 0)
+                        if (result > 0)
                         {
                             MessageBox.Show( string.Format(Messages.MSG_CMN_I001, "数据字典", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                     {
                         e.Cancel = true;
                         int result =(int) DoAsync(SaveDataDictionaryData);
-                        if (Convert.ToInt32(result) > 0)
+                        if (result > 0)
                         {
                             e.Cancel = false;
                             MessageBox.Show( string.Format(Messages.MSG_CMN_I001, "数据字典", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -140,7 +140,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                             // no pending edits after a successful save.
                             _dtSourse.AcceptChanges();
                         }
-                        else if (Convert.ToInt32(saveResult) == -1)
+                        else if (saveResult == -1)
                         {
                             e.Cancel = true;
                             MessageBox.Show(string.Format(Messages.MSG_CMN_W006,"打印机名"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
