@@ -2,6 +2,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using Brisalin.LANLEVO.PRD.Basics.BaseModel;
 
 namespace Brisalin.LANLEVO.PRD.Stubs
 {
@@ -36,7 +37,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <returns>2：成功，1：窑车编码重复</returns>
         public int SaveKilnCarData(DataTable kilnCars)
         {
-            return this._data.Save("KilnCar", "KilnCarID", kilnCars, null, "KilnCarCode") == null ? 2 : 1;
+            return this._data.Save("KilnCar", "KilnCarID", kilnCars, null, "KilnCarCode") == null ? (int)SaveResultStatus.Success : (int)SaveResultStatus.Duplicate;
         }
         #endregion
 
@@ -134,7 +135,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <returns>2：成功，1：分级名称重复</returns>
         public int SaveGoodsLevelData(DataTable goodsLevels)
         {
-            return this._data.Save("GoodsLevel", "GoodsLevelID", goodsLevels, null, "GoodsLevelName") == null ? 2 : 1;
+            return this._data.Save("GoodsLevel", "GoodsLevelID", goodsLevels, null, "GoodsLevelName") == null ? (int)SaveResultStatus.Success : (int)SaveResultStatus.Duplicate;
         }
         #endregion
 
@@ -203,7 +204,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <returns>2：成功，1：扣罚编码重复</returns>
         public int SaveDefectFineData(DataTable defectFines)
         {
-            return this._data.Save("DefectFine", "DefectFineID", defectFines, null, "DefectFineCode") == null ? 2 : 1;
+            return this._data.Save("DefectFine", "DefectFineID", defectFines, null, "DefectFineCode") == null ? (int)SaveResultStatus.Success : (int)SaveResultStatus.Duplicate;
         }
 
         public DataSet GetAllDefectDeduction()
@@ -214,7 +215,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <returns>SaveResultStatus.Success（2）：成功，Duplicate（1）：扣除数重复</returns>
         public int SaveDefectDeduction(DataTable defectDeductions)
         {
-            return this._data.Save("DefectDeduction", "DefectDeductionID", defectDeductions, null, "DefectDeductionNum") == null ? 2 : 1;
+            return this._data.Save("DefectDeduction", "DefectDeductionID", defectDeductions, null, "DefectDeductionNum") == null ? (int)SaveResultStatus.Success : (int)SaveResultStatus.Duplicate;
         }
         #endregion
 
@@ -249,7 +250,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <returns>2：成功，-3：工艺名称重复</returns>
         public int SaveTecDepData(DataTable tecDeps)
         {
-            return this._data.Save("TecDep", "ID", tecDeps, null, "Name") == null ? 2 : -3;
+            return this._data.Save("TecDep", "ID", tecDeps, null, "Name") == null ? (int)SaveResultStatus.Success : -3;
         }
         #endregion
 
@@ -259,7 +260,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <returns>2：成功，1：编码重复，-3：名称重复</returns>
         private static int SaveResult(string duplicateColumn, string codeColumn)
         {
-            return duplicateColumn == null ? 2 : duplicateColumn == codeColumn ? 1 : -3;
+            return duplicateColumn == null ? (int)SaveResultStatus.Success : duplicateColumn == codeColumn ? (int)SaveResultStatus.Duplicate : -3;
         }
     }
 }
