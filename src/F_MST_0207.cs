@@ -366,9 +366,9 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
                 if (DataJudge.IsChange(_dtDataGird))
                 //End 表格重要性MapX标识：MapX_CMN_W001
                 {
-                    // Yes saves and lets the close go on only if the save succeeded; Cancel keeps the form open; No
-                    // closes and drops the edits. Whether to ask depends only on pending changes
-                    // in _dtDataGird.
+                    // Yes saves and lets the close go on only if the save succeeded; Cancel keeps
+                    // the form open; No closes and drops the edits. Whether to ask depends only on
+                    // pending changes in _dtDataGird.
                     DialogResult result = MessageBox.Show(Messages.MSG_CMN_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
                     {
