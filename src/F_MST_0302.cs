@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
                     if ("KilnCarCode".Equals(currCol.Name))//编码
                     {
-                        if (vCell != null || !string.IsNullOrEmpty(vCell.ToString().Trim()))//非空
+                        if (vCell != null && !string.IsNullOrEmpty(vCell.ToString().Trim()))//非空
                         {
                             if (!IsUnique(vCell.ToString(), dgvKilnCar.CurrentRow.Index))
                             {

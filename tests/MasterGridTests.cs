@@ -76,6 +76,13 @@ namespace SystemModule.Tests
                 Click(form, "btnSave");
                 Assert.Equal(1, SystemModuleProxy.Service.GetAllKilnCarInfo().Tables[0].Select("KilnCarCode = 'K11'").Single()["KilnID"]);
                 Assert.Equal(3, Column(grid, "KilnCarCode").Length);
+
+                EditCell(grid, -1, "KilnCarName", "无编码");
+                EditCell(grid, 0, "KilnCarCode", "");
+                MoveTo(grid, 1);
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                Click(form, "btnSave");
+                Assert.Equal("请输入窑车编码。", ui.Messages.Last());
             }
         }
 
