@@ -130,10 +130,17 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
 
         private void dgvKiln_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
-            // New rows start active. ValueFlag's TrueValue is "1".
-            e.Row.Cells["ValueFlag"].Value = 1;
-            // Tag holds the KilnID string, so a new row belongs to the kiln selected in the tree.
-            e.Row.Cells["KilnID"].Value = tvwkiln.SelectedNode.Tag.ToString();
+            try
+            {
+                // New rows start active. ValueFlag's TrueValue is "1".
+                e.Row.Cells["ValueFlag"].Value = 1;
+                // Tag holds the KilnID string, so a new row belongs to the kiln selected in the tree.
+                e.Row.Cells["KilnID"].Value = tvwkiln.SelectedNode.Tag.ToString();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
         }
 
         private void tvwKiln_BeforeSelect(object sender, TreeViewCancelEventArgs e)

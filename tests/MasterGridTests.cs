@@ -87,6 +87,21 @@ namespace SystemModule.Tests
         }
 
         [Fact]
+        public void KilnCarRowWithNoActiveKilnShowsTheError()
+        {
+            using (var ui = new UiDriver())
+            {
+                foreach (DataRow kiln in ServerTable("Kiln").Rows)
+                {
+                    kiln["ValueFlag"] = 0;
+                }
+                F_MST_0302 form = Open(F_MST_0302.Instance);
+                EditCell(Get<DataGridView>(form, "dgvKilnCar"), -1, "KilnCarName", "KN12");
+                Assert.StartsWith("系统错误：", ui.Messages.First());
+            }
+        }
+
+        [Fact]
         public void DictionaryProposesDisplayOrderAndRefusesDuplicateValue()
         {
             using (var ui = new UiDriver())
