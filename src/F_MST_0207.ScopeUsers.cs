@@ -557,8 +557,7 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
             catch (Exception ex)
             {
-
-                throw ex;
+                ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
         private void dgvFunctionUsers_Sorted(object sender, EventArgs e)

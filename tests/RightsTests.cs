@@ -108,6 +108,22 @@ namespace SystemModule.Tests
         }
 
         [Fact]
+        public void ProcedureTabWithNoActiveProductionLineShowsTheError()
+        {
+            using (var ui = new UiDriver())
+            {
+                foreach (DataRow line in ServerTable("ProductionLine").Rows)
+                {
+                    line["ValueFlag"] = 0;
+                }
+                F_MST_0207 form = Open(new F_MST_0207());
+                Get<TabControl>(form, "tctlRight").SelectedTab = Get<TabPage>(form, "tpgGroutingProductionLine");
+                Pump();
+                Assert.StartsWith("系统错误：", ui.Messages.Last());
+            }
+        }
+
+        [Fact]
         public void UsersTypedInThisVisitGoAwayWithDeleteAndAreNotSaved()
         {
             using (var ui = new UiDriver())
