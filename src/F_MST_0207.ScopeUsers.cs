@@ -424,6 +424,8 @@ namespace Brisalin.LANLEVO.PRD.Client.SystemModule
             }
             catch (Exception ex)
             {
+                // A failed lookup must not leave later edits blocked.
+                _ShowFlag = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
